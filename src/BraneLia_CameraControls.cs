@@ -1,0 +1,53 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using Cinemachine;
+
+
+/// <summary>
+/// Sets Perlin noise gain on the main or collapse virtual camera for a time, then sets the main
+/// camera's gain back to zero.
+/// </summary>
+public class BraneLia_CameraControls : MonoBehaviour
+{
+    CinemachineVirtualCamera vcam;
+    public CinemachineVirtualCamera vcamCollapse;
+
+    // Start is called before the first frame update
+    void Start()
+    {
+       vcam = GetComponent<CinemachineVirtualCamera>(); 
+    }
+
+    /// <summary>
+    /// Calling this again before the time runs out starts another timer, and the earliest one to
+    /// finish clears the shake.
+    /// </summary>
+    public void ScreenShake(float amp, float duration)
+    {
+        // Set gain
+        vcam.GetCinemachineComponent<CinemachineBasicMultiChannelPerlin>().m_AmplitudeGain = amp;
+
+        // Wait
+        StartCoroutine(pause(duration));
+    }
+
+    public void ScreenShakeCollapse(float amp, float duration)
+    {
+        // Set gain
+        vcamCollapse.GetCinemachineComponent<CinemachineBasicMultiChannelPerlin>().m_AmplitudeGain = amp;
+
+        // Wait
+        StartCoroutine(pause(duration));
+    }
+
+    /// <summary>
+    /// Resets only the main camera, never vcamCollapse, so collapse shakes keep their last gain.
+    /// </summary>
+    IEnumerator pause(float duration)
+    {
+        yield return new WaitForSeconds(duration);
+
+        vcam.GetCinemachineComponent<CinemachineBasicMultiChannelPerlin>().m_AmplitudeGain = 0f;
+    }
+}
