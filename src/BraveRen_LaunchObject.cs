@@ -72,7 +72,7 @@ public class BraveRen_LaunchObject : MonoBehaviour
 
     private void OnTriggerEnter2D(Collider2D collision)
     {
-        if (SM.SM.state == LanmeVan_GameplayStateManager.States.Launch)
+        if (SM.SM.state == LanmeVan_GameplayStateManager.States.SlingShotCont)
         {
             if (collision.CompareTag("Player"))
             {

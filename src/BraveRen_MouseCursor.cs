@@ -35,7 +35,7 @@ public class BraveRen_MouseCursor : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        if (SM.SM.state == LanmeVan_GameplayStateManager.States.Launch)
+        if (SM.SM.state == LanmeVan_GameplayStateManager.States.SlingShotCont)
         {
             if (Physics2D.OverlapCollider(CircleCol, WallLayer, Results) > 0)
             {

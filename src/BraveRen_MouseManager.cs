@@ -63,7 +63,7 @@ public class BraveRen_MouseManager : MonoBehaviour {
         mousePosition += movement;
 
         // if the game is in edit state
-        if (stateManager.SM.state == GameplayState.Editing) {
+        if (stateManager.SM.state == LanmeVan_GameplayStateManager.States.PlatformingCont) {
             mouseTestSprite.enabled = true;
             // On return from the launch phase, restore the last aiming position, because launching
             // moved mousePosition around the player.

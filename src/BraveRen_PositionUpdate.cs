@@ -51,7 +51,7 @@ public class BraveRen_PositionUpdate : MonoBehaviour
         PlayerSprite.transform.position = PlayerObj.transform.position + SpritetoPlayer;
 
         //checking if we are in the start screen, that way there is no feature required for the sprite
-        if (SM.SM.state == GameplayState.Editing) 
+        if (SM.SM.state == LanmeVan_GameplayStateManager.States.PlatformingCont) 
         {
             //if we are facing right
             if (FacingLeft == false)

@@ -27,7 +27,7 @@ public class FragileSurface : MonoBehaviour
             Rigidbody2D rb = col.gameObject.GetComponent<Rigidbody2D>();
             Debug.Log("Player Velocity.y: " + rb.velocity.y);
             // Only upward speed counts, so falling onto the object does not break it.
-            if (rb.velocity.y > BreakPointSpeed && SM.SM.state == LanmeVan_PlayerStateMachine.PlayerState.normal)
+            if (rb.velocity.y > BreakPointSpeed && SM.SM.state == LanmeVan_GameplayStateManager.States.PlatformingCont)
             {
                 FragileObject.SetActive(false);
             }

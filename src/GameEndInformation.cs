@@ -28,7 +28,7 @@ public class GameEndInformation : MonoBehaviour
     /// </summary>
     private void OnTriggerStay2D(Collider2D collision)
     {
-        if (collision.CompareTag("Player") && SM.SM.state == LanmeVan_PlayerStateMachine.PlayerState.normal)
+        if (collision.CompareTag("Player") && SM.SM.state == LanmeVan_GameplayStateManager.States.PlatformingCont)
         {
             if (oneTimeTrigger)
             {

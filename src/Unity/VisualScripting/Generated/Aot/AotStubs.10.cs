@@ -14,7 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// ahead-of-time builds, since nothing in the program calls these methods directly.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each method also needs its own Preserve attribute. Without it, a method with no callers

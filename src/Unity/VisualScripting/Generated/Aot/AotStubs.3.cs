@@ -15,7 +15,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     /// Preserve so managed code stripping keeps them, even though nothing in this file calls them.
     /// </summary>
     [Preserve]
-    public class AotStubs {
+    public partial class AotStubs {
 
         /// <summary>
         /// Stub for the == entry listed under AnchoredJoint2D. The operator is declared on

@@ -26,7 +26,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// nothing.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub carries its own Preserve, because nothing in the program calls these methods

@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// reference.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Every stub declares its operands as UnityEngine.Object, not as the named component,
