@@ -58,6 +58,7 @@ namespace UnityEngine
             var t = new RectOrPlainTransform();
             AttachRaw(t);
             isPrefab = EngineStandIn.makingPrefab;
+            awoken = !isPrefab && !EngineStandIn.Building;
             EngineStandIn.Register(this);
         }
 

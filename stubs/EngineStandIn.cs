@@ -19,6 +19,7 @@ namespace UnityEngine
         internal static bool makingPrefab;
         static float fixedAccumulator;
         internal static bool inFixedStep;
+        static bool cloning;
 
         /// <summary>Runs after each fixed step's FixedUpdate calls (the physics stand-in).</summary>
         public static event Action PhysicsStep;
@@ -66,6 +67,15 @@ namespace UnityEngine
             }
         }
 
+        /// <summary>A key, mouse button (Mouse0) or button name held from the next frame.</summary>
+        public static void Press(string key) => Input.Queue(key, true);
+        public static void Release(string key) => Input.Queue(key, false);
+        public static void SetAxis(string name, float value) => Input.SetAxis(name, value);
+        public static void SetMouse(Vector3 position) => Input.mousePosition = position;
+        /// <summary>Every object of the scene and the kept ones, active or not, prefabs left out.</summary>
+        public static List<GameObject> FindAllObjects() => Live().ToList();
+        internal static bool Building => pendingAwake != null;
+
         internal static long NextOrder() => ++orderCounter;
         internal static long Stamp() => ++orderCounter;
         internal static void Register(GameObject go) => objects.Add(go);
@@ -111,7 +121,7 @@ namespace UnityEngine
         internal static void AwakeTree(GameObject go)
         {
             if (go.isPrefab || go.destroyed || !go.activeInHierarchy) return;
-            if (pendingAwake != null) return;
+            if (pendingAwake != null || cloning) return;
             go.awoken = true;
             foreach (var c in go.components.ToArray()) AwakeComponent(c);
             foreach (var child in go.transform.children.ToList()) if (child.gameObject.activeSelf) AwakeTree(child.gameObject);
@@ -237,7 +247,8 @@ namespace UnityEngine
             var map = new Dictionary<object, object>(ReferenceEqualityComparer.Instance);
             bool wasMaking = makingPrefab; makingPrefab = false;
             GameObject copy;
-            try { copy = CloneTree(source, null, map); } finally { makingPrefab = wasMaking; }
+            cloning = true;
+            try { copy = CloneTree(source, null, map); } finally { makingPrefab = wasMaking; cloning = false; }
             foreach (var pair in map.ToList())
                 if (pair.Key is Component from && !(from is Transform)) CopyFields(from, (Component)pair.Value, map);
                 else if (pair.Key is Transform ft) CopyTransform(ft, (Transform)pair.Value);
