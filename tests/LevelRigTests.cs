@@ -1,0 +1,197 @@
+using System.Linq;
+using Cinemachine;
+using UnityEngine;
+using Xunit;
+
+/// <summary>The level rig's jobs (J9 to J15, J21's shake, J23), driven through the host's level scene.</summary>
+public class LevelRigTests
+{
+    readonly InputScript host = new InputScript();
+
+    /// <summary>A fresh world: the main menu's first frame (sensitivity 51), then level 2 (scene 3).</summary>
+    public LevelRigTests()
+    {
+        ShootNail.activeNailsList.Clear();
+        host.Start();
+        host.Frames(1);
+        EngineStandIn.LoadSceneNow(3);
+        host.Frames(2);
+    }
+
+    void Aim(float x, float y, int frames)
+    {
+        host.Run($"axis \"Mouse X\" {x}");
+        host.Run($"axis \"Mouse Y\" {y}");
+        host.Frames(frames);
+        host.Run("axis \"Mouse X\" 0");
+        host.Run("axis \"Mouse Y\" 0");
+    }
+
+    void Click(string button = "Mouse0", int after = 40)
+    {
+        host.Run("press " + button);
+        host.Frames(1);
+        host.Run("release " + button);
+        host.Frames(after);
+    }
+
+    /// <summary>One nail into the soft left wall, one into the soft ceiling.</summary>
+    void TwoNails()
+    {
+        Aim(-1, 0.5f, 20);
+        Click();
+        Aim(0.8f, 1, 20);
+        Click();
+    }
+
+    static GameObject Find(string name) => EngineStandIn.FindAllObjects().First(g => g.name == name);
+    static Rigidbody2D PlayerBody => GameObject.FindWithTag("Player").GetComponent<Rigidbody2D>();
+    static int Clones(string name) => EngineStandIn.FindAllObjects().Count(g => g.name == name + "(Clone)");
+    static LanmeVan_GameplayStateManager.States State => GameObject.FindWithTag("Player").GetComponent<LanmeVan_GameplayStateManager>().SM.state;
+
+    [Fact]
+    public void SoundEffectsCloneTheSourceAndFootstepsShareOne()
+    {
+        var audio = GameObject.FindWithTag("AudioPlayer").GetComponent<BraneLia_AudioSource2D>();
+        audio.playAudio(BraneLia_AudioSource2D.AudioEvent.Cheese);
+        var clone = EngineStandIn.FindAll<AudioSource>().Single(s => s.name == "SfxSource(Clone)");
+        Assert.Same(audio.transform, clone.transform.parent);
+        Assert.Equal("Cheese0", clone.clip.name);
+        Assert.True(clone.isPlaying);
+        host.Frames(30);
+        Assert.Equal(0, Clones("SfxSource"));
+        audio.playAudio(BraneLia_AudioSource2D.AudioEvent.Walk);
+        var step = EngineStandIn.FindAll<AudioSource>().Single(s => s.name == "FootStepSource(Clone)");
+        var first = step.clip;
+        audio.playAudio(BraneLia_AudioSource2D.AudioEvent.Walk);
+        Assert.Same(first, step.clip);
+        Assert.True(step.isPlaying);
+    }
+
+    [Fact]
+    public void FeetWalkWithFootstepsAndJumpWithItsSound()
+    {
+        var feet = GameObject.FindWithTag("Feet").GetComponent<Animator>();
+        host.Run("axis Horizontal 1");
+        host.Frames(5);
+        Assert.True(feet.GetBool("IsMoving") && feet.GetBool("OnGround"));
+        Assert.Equal("Walk", feet.CurrentStateName);
+        Assert.True(EngineStandIn.FindAll<AudioSource>().Single(s => s.name == "FootStepSource(Clone)").isPlaying);
+        host.Run("press Jump");
+        host.Frames(2);
+        Assert.False(feet.GetBool("OnGround"));
+        Assert.Equal("Jump", feet.CurrentStateName);
+        Assert.Contains(EngineStandIn.FindAll<AudioSource>(), s => s.clip != null && s.clip.name == "Jump0" && s.isPlaying);
+    }
+
+    [Fact]
+    public void PlatformingRunsJumpsAndLands()
+    {
+        var movement = GameObject.FindWithTag("Player").GetComponent<PlayerMovement>();
+        host.Run("axis Horizontal -1");
+        host.Frames(30);
+        Assert.True(PlayerBody.transform.position.x < -2);
+        Assert.Equal(-8, PlayerBody.velocity.x, 0);
+        host.Run("axis Horizontal 0");
+        host.Run("press Jump");
+        host.Frames(20);
+        Assert.True(movement.IsJumping);
+        Assert.True(PlayerBody.transform.position.y > 2);
+        host.Frames(90);
+        Assert.False(movement.IsJumping);
+        Assert.Equal(0.5f, PlayerBody.transform.position.y, 2);
+    }
+
+    [Fact]
+    public void AimingMovesTheCursorOnScreenTurnsTheArmAndFacesTheSprite()
+    {
+        var cursor = GameObject.FindWithTag("Test").transform;
+        var sprite = Find("Sprite").transform;
+        Aim(-1, 0, 60);
+        Assert.Equal(Camera.main.ScreenToWorldPoint(Vector3.zero).x, cursor.position.x, 2);
+        Vector3 toCursor = (cursor.position - Find("Arm").transform.position).normalized;
+        Assert.Equal(toCursor.x, Find("Arm").transform.right.x, 3);
+        Assert.True(sprite.localScale.x < 0);
+        Aim(1, 0, 60);
+        Assert.True(sprite.localScale.x > 0);
+    }
+
+    [Fact]
+    public void NailsEmbedInSoftWallsAreRejectedByHardOnesAndAreDroppedOrCleared()
+    {
+        Aim(-1, 0.5f, 20);
+        Click();
+        var first = ShootNail.activeNailsList.Single().GetComponent<NailMovement>();
+        Assert.True(first.embeded);
+        Assert.Equal(1, Clones("SoftSurfaceDust"));
+        Assert.Equal(2, Find("Rope").GetComponent<LineRenderer>().positionCount);
+        Aim(1.2f, 0, 20);
+        Click(after: 10);
+        Assert.Equal(2, ShootNail.activeNailsList.Count);
+        host.Frames(20);
+        Assert.Single(ShootNail.activeNailsList);
+        Assert.Equal(1, Clones("HardSurfaceSparks"));
+        Click("Mouse2", 1);
+        Assert.Empty(ShootNail.activeNailsList);
+        Aim(-1.2f, 0, 20);
+        Click();
+        Click("Mouse1", 1);
+        Assert.Empty(ShootNail.activeNailsList);
+    }
+
+    [Fact]
+    public void HardWallHitShakesTheCameraForAQuarterSecond()
+    {
+        var perlin = Find("CameraRig").GetComponent<CinemachineVirtualCamera>().GetCinemachineComponent<CinemachineBasicMultiChannelPerlin>();
+        Aim(1.2f, 0, 20);
+        Click(after: 23);
+        Assert.Equal(0.25f, perlin.m_AmplitudeGain);
+        host.Frames(20);
+        Assert.Equal(0f, perlin.m_AmplitudeGain);
+    }
+
+    [Fact]
+    public void TwoEmbeddedNailsMakeTheSlingshotState()
+    {
+        Aim(-1, 0.5f, 20);
+        Click();
+        Assert.Equal(LanmeVan_GameplayStateManager.States.PlatformingCont, State);
+        Aim(0.8f, 1, 20);
+        Click();
+        Assert.Equal(LanmeVan_GameplayStateManager.States.SlingShotCont, State);
+    }
+
+    [Fact]
+    public void SlingshotLaunchesTowardTheNailsAndSteersUntilLanding()
+    {
+        TwoNails();
+        var springs = GameObject.FindWithTag("Player").GetComponent<LanmeVan_SpringJointManager>();
+        var nails = ShootNail.activeNailsList.Select(n => n.transform.position).ToArray();
+        Assert.Equal((nails[0].x + nails[1].x) / 2, springs.orign.x, 3);
+        host.Run("press Mouse0");
+        host.Frames(5);
+        Assert.True(Find("TrajectoryParent").activeSelf);
+        Assert.True(Find("Trajectory").transform.localScale.x > 1);
+        Vector2 pull = springs.orign - PlayerBody.transform.position;
+        host.Run("release Mouse0");
+        host.Frames(1);
+        // Pull 6.2 rounds to 6 and clamps to 5: 5 * 2 / 10 * 50 + 50 = 100, toward the origin.
+        Assert.Equal(pull.normalized.x * 100, PlayerBody.velocity.x, 1);
+        Assert.Empty(ShootNail.activeNailsList);
+        Assert.True(GameObject.FindWithTag("Player").GetComponent<PlayerMovement>().IsJumping);
+        Assert.True(GameObject.FindWithTag("Player").GetComponent<LanmeVan_GameplayStateManager>().Record);
+        host.Frames(150);
+        Assert.False(GameObject.FindWithTag("Player").GetComponent<LanmeVan_GameplayStateManager>().Record);
+    }
+
+    [Fact]
+    public void HudShowsTheHeightClimbedAndRedIconsWithNoNailOut()
+    {
+        var text = Find("HeightText").GetComponent<TMPro.TextMeshProUGUI>();
+        Assert.Equal("0 cm", text.text);
+        host.Run("press Jump");
+        host.Frames(30);
+        Assert.Equal("1 cm", text.text);
+        foreach (Transform icon in Find("Icons").transform) Assert.Equal(Color.red, icon.GetComponent<Renderer>().material.color);
+    }
+}
