@@ -193,11 +193,12 @@ public static partial class GameScenes
         for (int i = 0; i < 2; i++) Obj("NailIcon" + i, iconRow).AddComponent<SpriteRenderer>();
         icons.AddComponent<NailUIScript>().rotatePoint = rig.ShootNail;
 
-        // The walls: a hard floor and right wall, a soft left wall and ceiling.
+        // The walls: a hard floor and right wall, a soft left wall and ceiling, and a hard ledge.
         Box("Floor", new Vector2(0, -1), new Vector2(40, 2), "HardSurface", WallLayer);
         Box("SoftWall", new Vector2(-9, 5), new Vector2(2, 12), "SoftSurface", WallLayer);
         Box("SoftCeiling", new Vector2(0, 9), new Vector2(16, 2), "SoftSurface", WallLayer);
         Box("HardWall", new Vector2(9, 5), new Vector2(2, 12), "HardSurface", WallLayer);
+        Box("HardLedge", new Vector2(-1.1f, 6.5f), new Vector2(1, 0.4f), "HardSurface", WallLayer);
         return rig;
     }
 }

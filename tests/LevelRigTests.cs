@@ -195,3 +195,84 @@ public class LevelRigTests
         foreach (Transform icon in Find("Icons").transform) Assert.Equal(Color.red, icon.GetComponent<Renderer>().material.color);
     }
 }
+
+public class LevelRigRuleTests
+{
+    readonly InputScript host = new InputScript();
+    public LevelRigRuleTests()
+    {
+        ShootNail.activeNailsList.Clear();
+        host.Start();
+        host.Frames(1);
+        EngineStandIn.LoadSceneNow(3);
+        host.Frames(2);
+    }
+
+    void Aim(float x, float y, int frames)
+    {
+        host.Run($"axis \"Mouse X\" {x}"); host.Run($"axis \"Mouse Y\" {y}");
+        host.Frames(frames);
+        host.Run("axis \"Mouse X\" 0"); host.Run("axis \"Mouse Y\" 0");
+    }
+
+    void Click(int after)
+    {
+        host.Run("press Mouse0"); host.Frames(1); host.Run("release Mouse0"); host.Frames(after);
+    }
+
+    static Transform Player => GameObject.FindWithTag("Player").transform;
+
+    [Fact]
+    public void CloseNailsCutTheLaunchAndAThirdClickThrowsNothing()
+    {
+        Aim(0.31f, 1, 20);
+        Click(2);
+        Click(2);
+        Click(40);
+        Assert.Equal(2, EngineStandIn.FindAllObjects().Count(g => g.name == "Nail(Clone)"));
+        Assert.Equal(LanmeVan_GameplayStateManager.States.SlingShotCont, Player.GetComponent<LanmeVan_GameplayStateManager>().SM.state);
+        host.Run("press Mouse0");
+        host.Frames(2);
+        host.Run("release Mouse0");
+        host.Frames(1);
+        // The nails are under 3 apart: the pull's 5 * 2 / 10 is cut to 0.2, so 0.2 * 50 + 50 = 60.
+        Assert.Equal(60, Player.GetComponent<Rigidbody2D>().velocity.magnitude, 1);
+    }
+
+    [Fact]
+    public void CursorTurnsBadOverAHardSurfaceOnlyWhileSlinging()
+    {
+        var cursor = GameObject.FindWithTag("Test").GetComponent<SpriteRenderer>();
+        Aim(1, 0.1f, 20);
+        Assert.Equal("GoodCursor", cursor.sprite.name);
+        Aim(-0.318f, 1, 20);
+        Click(40);
+        Aim(-0.07f, 0, 20);
+        Click(40);
+        host.Run("press Mouse0");
+        Aim(1, 0, 10);
+        Assert.Equal("BadCursor", cursor.sprite.name);
+        Assert.Equal(Color.red, cursor.color);
+    }
+
+    [Fact]
+    public void RopeSnapsAcrossAHardSurfaceAndAFarNailIsDropped()
+    {
+        Aim(-0.13f, 1, 20);
+        Click(40);
+        Assert.True(ShootNail.activeNailsList.Single().GetComponent<NailMovement>().embeded);
+        host.Run("axis Horizontal 1");
+        host.Frames(30);
+        Assert.Empty(ShootNail.activeNailsList);
+        Assert.Contains(EngineStandIn.FindAllObjects(), g => g.name == "HardSurfaceSparks(Clone)");
+        host.Run("axis Horizontal -1");
+        host.Frames(20);
+        host.Run("axis Horizontal 0");
+        Aim(-1, 0, 30);
+        Click(40);
+        Assert.Single(ShootNail.activeNailsList);
+        host.Run("axis Horizontal 1");
+        host.Frames(50);
+        Assert.Empty(ShootNail.activeNailsList);
+    }
+}
