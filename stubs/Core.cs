@@ -175,7 +175,7 @@ namespace UnityEngine
         }
 
         public Vector3 localPosition { get => localPositionField; set => localPositionField = value; }
-        public Quaternion localRotation { get => localRotationField; set => localRotationField = value; }
+        public Quaternion localRotation { get => localRotationField; set => localRotationField = Normalized(value); }
         public Vector3 localScale { get => localScaleField; set => localScaleField = value; }
         public Vector3 lossyScale => parentField == null ? localScaleField : Vector3.Scale(parentField.lossyScale, localScaleField);
 
@@ -187,7 +187,7 @@ namespace UnityEngine
         public Quaternion rotation
         {
             get => parentField == null ? localRotationField : parentField.rotation * localRotationField;
-            set => localRotationField = parentField == null ? value : Quaternion.Inverse(parentField.rotation) * value;
+            set => localRotationField = Normalized(parentField == null ? value : Quaternion.Inverse(parentField.rotation) * value);
         }
         public Vector3 eulerAngles { get => rotation.eulerAngles; set => rotation = Quaternion.Euler(value); }
         public Vector3 localEulerAngles { get => localRotationField.eulerAngles; set => localRotationField = Quaternion.Euler(value); }
@@ -202,7 +202,14 @@ namespace UnityEngine
         }
         public Vector3 TransformDirection(Vector3 d) => rotation * d;
 
-        public void Rotate(float x, float y, float z) => localRotationField = localRotationField * Quaternion.Euler(x, y, z);
+        public void Rotate(float x, float y, float z) => localRotation = localRotationField * Quaternion.Euler(x, y, z);
+
+        /// <summary>The engine keeps rotations unit length; one with no length becomes the identity.</summary>
+        static Quaternion Normalized(Quaternion q)
+        {
+            float m = (float)Math.Sqrt(q.x * q.x + q.y * q.y + q.z * q.z + q.w * q.w);
+            return m < 1e-6f ? Quaternion.identity : new Quaternion(q.x / m, q.y / m, q.z / m, q.w / m);
+        }
         public void Rotate(Vector3 e) => Rotate(e.x, e.y, e.z);
 
         public Transform parent { get => parentField; set => SetParent(value, true); }
