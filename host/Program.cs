@@ -23,13 +23,13 @@ public static class Program
     }
 }
 
-/// <summary>Prints a run of the same line once, with how often it came.</summary>
+/// <summary>Prints a run of the same few lines (one to four, over and over) twice, then how many more came.</summary>
 public sealed class LineCollapsingWriter : TextWriter
 {
     readonly TextWriter inner;
-    string last;
-    int repeats;
-    System.Text.StringBuilder current = new System.Text.StringBuilder();
+    readonly System.Collections.Generic.List<string> stream = new System.Collections.Generic.List<string>();
+    int period, suppressed;
+    readonly System.Text.StringBuilder current = new System.Text.StringBuilder();
     public LineCollapsingWriter(TextWriter inner) { this.inner = inner; }
     public override System.Text.Encoding Encoding => inner.Encoding;
     public override void Write(char value)
@@ -37,15 +37,25 @@ public sealed class LineCollapsingWriter : TextWriter
         if (value == '\r') return;
         if (value != '\n') { current.Append(value); return; }
         string line = current.ToString(); current.Clear();
-        if (line == last) { repeats++; return; }
+        int n = stream.Count;
+        if (period > 0 && line == stream[n - period]) { suppressed++; Keep(line); return; }
         Flush();
+        for (int p = 1; p <= 4 && 2 * p <= n; p++)
+            if (line == stream[n - p] && Repeats(p)) { period = p; suppressed = 1; Keep(line); return; }
         inner.WriteLine(line);
-        last = line;
+        Keep(line);
     }
+    bool Repeats(int p)
+    {
+        int n = stream.Count;
+        for (int i = 1; i <= p; i++) if (stream[n - i] != stream[n - i - p]) return false;
+        return true;
+    }
+    void Keep(string line) { stream.Add(line); if (stream.Count > 16) stream.RemoveAt(0); }
     public override void Flush()
     {
-        if (repeats > 0) inner.WriteLine("  (the line above " + repeats + " more times)");
-        repeats = 0;
+        if (suppressed > 0) inner.WriteLine("  (and the same " + (period == 1 ? "line" : period + " lines") + " over again: " + suppressed + " more)");
+        suppressed = 0; period = 0;
         inner.Flush();
     }
 }

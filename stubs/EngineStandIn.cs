@@ -291,7 +291,7 @@ namespace UnityEngine
                 foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
                     if (f.Name == "gameObjectField" || f.Name == "awoken" || f.Name == "started" || f.Name == "destroyed") continue;
-                    bool serialized = engineType(t) || (f.IsPublic && (f.Attributes & FieldAttributes.NotSerialized) == 0) || f.IsDefined(typeof(SerializeField), false);
+                    bool serialized = engineType(t) || (f.IsPublic && !f.IsDefined(typeof(NonSerializedAttribute), false)) || f.IsDefined(typeof(SerializeField), false);
                     if (!serialized || f.IsInitOnly && !engineType(t)) continue;
                     f.SetValue(to, Remap(f.GetValue(from), map));
                 }
