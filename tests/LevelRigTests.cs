@@ -124,6 +124,7 @@ public class LevelRigTests
         var first = ShootNail.activeNailsList.Single().GetComponent<NailMovement>();
         Assert.True(first.embeded);
         Assert.Equal(1, Clones("SoftSurfaceDust"));
+        Assert.Same(PlayerBody, first.sj.connectedBody);
         Assert.Equal(2, Find("Rope").GetComponent<LineRenderer>().positionCount);
         Aim(1.2f, 0, 20);
         Click(after: 10);
@@ -177,9 +178,15 @@ public class LevelRigTests
         host.Frames(1);
         // Pull 6.2 rounds to 6 and clamps to 5: 5 * 2 / 10 * 50 + 50 = 100, toward the origin.
         Assert.Equal(pull.normalized.x * 100, PlayerBody.velocity.x, 1);
+        Assert.Equal(0f, Time.timeScale);
         Assert.Empty(ShootNail.activeNailsList);
         Assert.True(GameObject.FindWithTag("Player").GetComponent<PlayerMovement>().IsJumping);
         Assert.True(GameObject.FindWithTag("Player").GetComponent<LanmeVan_GameplayStateManager>().Record);
+        float launched = PlayerBody.velocity.x;
+        host.Run("axis Horizontal 1");
+        host.Frames(6);
+        Assert.Equal(1f, Time.timeScale);
+        Assert.True(PlayerBody.velocity.x > launched);
         host.Frames(150);
         Assert.False(GameObject.FindWithTag("Player").GetComponent<LanmeVan_GameplayStateManager>().Record);
     }
