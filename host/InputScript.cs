@@ -12,10 +12,13 @@ public sealed class InputScript
 {
     public bool Quit { get; private set; }
 
-    /// <summary>A fresh world with the game's scenes, and scene 0 loaded.</summary>
+    /// <summary>A fresh world, as a new run of the game, with the game's scenes and scene 0 loaded.</summary>
     public void Start()
     {
         EngineStandIn.Reset();
+        // The scripts' static fields, as a new run of the game starts them.
+        ShootNail.activeNailsList.Clear();
+        GameManager.MouseX = GameManager.MouseY = 0;
         EngineStandIn.Scenes = GameScenes.Names;
         EngineStandIn.SceneBuilder = GameScenes.Build;
         SceneManager.sceneLoaded += (scene, mode) => Console.WriteLine("-- scene " + scene.buildIndex + " " + scene.name + " loaded");

@@ -11,7 +11,6 @@ public class LevelRigTests
     /// <summary>A fresh world: the main menu's first frame (sensitivity 51), then level 2 (scene 3).</summary>
     public LevelRigTests()
     {
-        ShootNail.activeNailsList.Clear();
         host.Start();
         host.Frames(1);
         EngineStandIn.LoadSceneNow(3);
@@ -208,7 +207,6 @@ public class LevelRigRuleTests
     readonly InputScript host = new InputScript();
     public LevelRigRuleTests()
     {
-        ShootNail.activeNailsList.Clear();
         host.Start();
         host.Frames(1);
         EngineStandIn.LoadSceneNow(3);
