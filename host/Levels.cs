@@ -198,7 +198,7 @@ public static partial class GameScenes
         Box("SoftWall", new Vector2(-9, 5), new Vector2(2, 12), "SoftSurface", WallLayer);
         Box("SoftCeiling", new Vector2(0, 9), new Vector2(16, 2), "SoftSurface", WallLayer);
         Box("HardWall", new Vector2(9, 5), new Vector2(2, 12), "HardSurface", WallLayer);
-        Box("HardLedge", new Vector2(-1.1f, 6.5f), new Vector2(1, 0.4f), "HardSurface", WallLayer);
+        Box("HardLedge", new Vector2(-7.5f, 2), new Vector2(1, 0.4f), "HardSurface", WallLayer);
         return rig;
     }
 }

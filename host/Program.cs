@@ -23,7 +23,7 @@ public static class Program
     }
 }
 
-/// <summary>Prints a run of the same few lines (one to four, over and over) twice, then how many more came.</summary>
+/// <summary>Prints a run of the same few lines (one to eight, over and over) twice, then how many more came.</summary>
 public sealed class LineCollapsingWriter : TextWriter
 {
     readonly TextWriter inner;
@@ -40,7 +40,7 @@ public sealed class LineCollapsingWriter : TextWriter
         int n = stream.Count;
         if (period > 0 && line == stream[n - period]) { suppressed++; Keep(line); return; }
         Flush();
-        for (int p = 1; p <= 4 && 2 * p <= n; p++)
+        for (int p = 1; p <= 8 && 2 * p <= n; p++)
             if (line == stream[n - p] && Repeats(p)) { period = p; suppressed = 1; Keep(line); return; }
         inner.WriteLine(line);
         Keep(line);
@@ -51,7 +51,7 @@ public sealed class LineCollapsingWriter : TextWriter
         for (int i = 1; i <= p; i++) if (stream[n - i] != stream[n - i - p]) return false;
         return true;
     }
-    void Keep(string line) { stream.Add(line); if (stream.Count > 16) stream.RemoveAt(0); }
+    void Keep(string line) { stream.Add(line); if (stream.Count > 32) stream.RemoveAt(0); }
     public override void Flush()
     {
         if (suppressed > 0) inner.WriteLine("  (and the same " + (period == 1 ? "line" : period + " lines") + " over again: " + suppressed + " more)");

@@ -261,19 +261,21 @@ public class LevelRigRuleTests
     }
 
     [Fact]
-    public void RopeSnapsAcrossAHardSurfaceAndAFarNailIsDropped()
+    public void RopeSnapsAcrossAHardSurface()
     {
-        Aim(-0.13f, 1, 20);
+        Aim(-1, 0.2f, 20);
         Click(40);
         Assert.True(ShootNail.activeNailsList.Single().GetComponent<NailMovement>().embeded);
-        host.Run("axis Horizontal 1");
-        host.Frames(30);
+        host.Run("axis Horizontal -1");
+        host.Frames(50);
         Assert.Empty(ShootNail.activeNailsList);
         Assert.Contains(EngineStandIn.FindAllObjects(), g => g.name == "HardSurfaceSparks(Clone)");
-        host.Run("axis Horizontal -1");
-        host.Frames(20);
-        host.Run("axis Horizontal 0");
-        Aim(-1, 0, 30);
+    }
+
+    [Fact]
+    public void ANailOverTenAwayIsDropped()
+    {
+        Aim(-1, 0.5f, 20);
         Click(40);
         Assert.Single(ShootNail.activeNailsList);
         host.Run("axis Horizontal 1");
