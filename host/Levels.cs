@@ -80,10 +80,14 @@ public static partial class GameScenes
         var controls = rig.CameraRig.AddComponent<BraneLia_CameraControls>();
         rig.MainCamera = Obj("Main Camera", rig.CameraRig, "MainCamera");
         rig.MainCamera.AddComponent<Camera>();
+        // The main camera's own virtual camera carries its extensions (the X lock); the collapse camera outranks it once enabled.
+        var ownVcam = rig.MainCamera.AddComponent<CinemachineVirtualCamera>();
+        ownVcam.Priority = 11;
         rig.CollapseCamera = Obj("CollapseCamera");
         rig.CollapseCamera.transform.position = new Vector3(0, 0, -10);
         var collapse = rig.CollapseCamera.AddComponent<CinemachineVirtualCamera>();
         collapse.AddCinemachineComponent<CinemachineBasicMultiChannelPerlin>();
+        collapse.Priority = 12;
         collapse.enabled = false;
         controls.vcamCollapse = collapse;
 
@@ -181,7 +185,7 @@ public static partial class GameScenes
         var sprite = Obj("Sprite", rig.PlayerObj);
         sprite.transform.position = new Vector3(0, 0.5f, 0);
         sprite.AddComponent<SpriteRenderer>();
-        vcam.Follow = rig.Player.transform;
+        vcam.Follow = ownVcam.Follow = rig.Player.transform;
 
         // The HUD: the height climbed and the nail icons.
         var hud = Obj("HUD");

@@ -196,6 +196,7 @@ public class LevelPropsTests
         Assert.True(lockX.enabled);
         WalkTo(0);
         Assert.True(lockX.enabled);
+        Assert.Equal(4.5f, Camera.main.transform.position.x);
     }
 
     [Fact]
