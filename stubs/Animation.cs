@@ -10,7 +10,6 @@ namespace UnityEngine
     {
         public float length { get; internal set; }
         internal string name;
-        public bool IsName(string stateName) => name == stateName;
     }
 
     /// <summary>A state that the host gives an Animator: entered whenever its condition holds.</summary>
@@ -32,14 +31,9 @@ namespace UnityEngine
         AnimatorStateStandIn current;
 
         public void SetTrigger(string name) => triggers.Add(name);
-        public void ResetTrigger(string name) => triggers.Remove(name);
         public bool IsTriggerSet(string name) => triggers.Contains(name);
         public void SetBool(string name, bool value) => parameters[name] = value;
         public bool GetBool(string name) => parameters.TryGetValue(name, out var v) && v is bool b && b;
-        public void SetFloat(string name, float value) => parameters[name] = value;
-        public float GetFloat(string name) => parameters.TryGetValue(name, out var v) && v is float f ? f : 0f;
-        public void SetInteger(string name, int value) => parameters[name] = value;
-        public int GetInteger(string name) => parameters.TryGetValue(name, out var v) && v is int i ? i : 0;
         public void Play(string stateName) { var s = States.FirstOrDefault(x => x.Name == stateName); if (s != null) Enter(s); }
         public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) => Info(current);
         public string CurrentStateName => current?.Name;
@@ -68,7 +62,6 @@ namespace UnityEngine
     {
         public virtual void OnStateEnter(Animator animator, AnimatorStateInfo stateInfo, int layerIndex) { }
         public virtual void OnStateUpdate(Animator animator, AnimatorStateInfo stateInfo, int layerIndex) { }
-        public virtual void OnStateExit(Animator animator, AnimatorStateInfo stateInfo, int layerIndex) { }
         /// <summary>Makes a behaviour for a host-given state, calling its Awake as the engine does.</summary>
         public static T Make<T>() where T : StateMachineBehaviour, new()
         {

@@ -16,15 +16,12 @@ namespace UnityEngine
         public AudioClip clip;
         public bool loop;
         public float volume = 1f;
-        public float pitch = 1f;
-        public bool playOnAwake;
         bool playing;
         float startedAt;
 
         public bool isPlaying => playing && clip != null && (loop || Time.unscaledTime - startedAt < clip.length);
         public void Play() { playing = clip != null; startedAt = Time.unscaledTime; }
         public void Stop() => playing = false;
-        public void Pause() => playing = false;
     }
 }
 
@@ -43,6 +40,4 @@ namespace UnityEngine.Audio
         public AudioMixer audioMixer { get; set; }
         public void TransitionTo(float timeToReach) { if (audioMixer != null) audioMixer.currentSnapshot = this; }
     }
-
-    public class AudioMixerGroup : Object { }
 }

@@ -10,7 +10,6 @@ namespace UnityEngine
     public sealed class Camera : Behaviour
     {
         public float orthographicSize = 5f;
-        public bool orthographic = true;
 
         public static Camera main => EngineStandIn.FindAll<Camera>().FirstOrDefault(c => c.enabled && c.CompareTag("MainCamera"));
 
@@ -33,7 +32,6 @@ namespace Cinemachine
     public struct CameraState
     {
         public Vector3 RawPosition;
-        public Quaternion RawOrientation;
     }
 
     public static class CinemachineCore
@@ -47,7 +45,7 @@ namespace Cinemachine
                 .OrderByDescending(v => v.Priority).ThenByDescending(v => v.activatedAt).FirstOrDefault();
             var cam = Camera.main;
             if (live == null || cam == null) return;
-            var state = new CameraState { RawOrientation = live.transform.rotation };
+            var state = new CameraState();
             Vector3 own = live.transform.position;
             state.RawPosition = live.Follow != null ? new Vector3(live.Follow.position.x, live.Follow.position.y, own.z) : own;
             foreach (Stage stage in Enum.GetValues(typeof(Stage)))
@@ -60,7 +58,6 @@ namespace Cinemachine
     public abstract class CinemachineVirtualCameraBase : MonoBehaviour
     {
         public Transform Follow;
-        public Transform LookAt;
         public int Priority = 10;
         internal long activatedAt = EngineStandIn.Stamp();
         bool wasEnabled = true;
@@ -91,9 +88,7 @@ namespace Cinemachine
 
     public class CinemachineBasicMultiChannelPerlin : CinemachineComponentBase
     {
-        public NoiseSettings m_NoiseProfile;
         public float m_AmplitudeGain;
-        public float m_FrequencyGain = 1f;
     }
 
     public abstract class CinemachineExtension : MonoBehaviour

@@ -119,7 +119,6 @@ namespace UnityEngine
         public static GameObject FindGameObjectWithTag(string tag) => EngineStandIn.FindWithTag(tag).FirstOrDefault();
         public static GameObject FindWithTag(string tag) => FindGameObjectWithTag(tag);
         public static GameObject[] FindGameObjectsWithTag(string tag) => EngineStandIn.FindWithTag(tag).ToArray();
-        public static GameObject Find(string name) => EngineStandIn.Live().FirstOrDefault(g => g.name == name && g.activeInHierarchy);
 
         public override string name { get => base.name; set { base.name = value; } }
     }
@@ -137,15 +136,12 @@ namespace UnityEngine
         public T[] GetComponents<T>() => gameObject.GetComponents<T>();
         public T GetComponentInChildren<T>() => transform.GetComponentInChildren<T>();
         public T GetComponentInParent<T>() => transform.GetComponentInParent<T>();
-        public void SendMessage(string methodName) => gameObject.SendMessage(methodName);
-        public void SendMessage(string methodName, object value) => gameObject.SendMessage(methodName, value);
     }
 
     public class Behaviour : Component
     {
         bool enabledField = true;
         public bool enabled { get => enabledField; set => enabledField = value; }
-        public bool isActiveAndEnabled => enabledField && gameObject.activeInHierarchy;
     }
 
     public class MonoBehaviour : Behaviour
@@ -153,7 +149,6 @@ namespace UnityEngine
         internal bool awoken, started;
 
         public Coroutine StartCoroutine(IEnumerator routine) => EngineStandIn.StartCoroutine(this, routine);
-        public void StopAllCoroutines() => EngineStandIn.StopCoroutines(this);
         public static void print(object message) => Debug.Log(message);
     }
 
@@ -190,9 +185,7 @@ namespace UnityEngine
             set => localRotationField = Normalized(parentField == null ? value : Quaternion.Inverse(parentField.rotation) * value);
         }
         public Vector3 eulerAngles { get => rotation.eulerAngles; set => rotation = Quaternion.Euler(value); }
-        public Vector3 localEulerAngles { get => localRotationField.eulerAngles; set => localRotationField = Quaternion.Euler(value); }
         public Vector3 right { get => rotation * Vector3.right; set => rotation = Quaternion.FromToRotation(Vector3.right, value); }
-        public Vector3 up { get => rotation * Vector3.up; set => rotation = Quaternion.FromToRotation(Vector3.up, value); }
 
         public Vector3 TransformPoint(Vector3 p) => position + rotation * Vector3.Scale(lossyScale, p);
         public Vector3 InverseTransformPoint(Vector3 p)
@@ -233,7 +226,6 @@ namespace UnityEngine
             if (p != null && gameObject.activeInHierarchy && p.gameObject.awoken) EngineStandIn.AwakeTree(gameObject);
         }
         public void SetAsLastSibling() { if (parentField != null) { parentField.children.Remove(this); parentField.children.Add(this); } }
-        public void SetAsFirstSibling() => SetSiblingIndex(0);
         public void SetSiblingIndex(int index)
         {
             if (parentField == null) return;
@@ -269,8 +261,6 @@ namespace UnityEngine
 
     public class RectTransform : Transform
     {
-        public Vector2 anchoredPosition { get => localPosition; set => localPosition = new Vector3(value.x, value.y, localPosition.z); }
-        public Vector2 sizeDelta;
     }
 
     public class YieldInstruction { }

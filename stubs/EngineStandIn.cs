@@ -156,7 +156,6 @@ namespace UnityEngine
                 inFixedStep = true;
                 try
                 {
-                    Time.AdvanceFixed();
                     foreach (var b in Running()) if (b.enabled && b.gameObject.activeInHierarchy) Call(b, "FixedUpdate", new object[0]);
                     PhysicsStep?.Invoke();
                 }
@@ -184,7 +183,6 @@ namespace UnityEngine
             if (!co.done) coroutines.Add(co);
             return co;
         }
-        internal static void StopCoroutines(MonoBehaviour owner) { foreach (var c in coroutines.Where(c => c.owner == (object)owner)) c.done = true; }
         internal static void StopCoroutinesUnder(GameObject go)
         {
             foreach (var c in coroutines)

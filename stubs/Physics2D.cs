@@ -19,8 +19,6 @@ namespace UnityEngine
         public RigidbodyType2D bodyType = RigidbodyType2D.Dynamic;
         internal Vector2 force;
         public bool isKinematic { get => bodyType == RigidbodyType2D.Kinematic; set => bodyType = value ? RigidbodyType2D.Kinematic : RigidbodyType2D.Dynamic; }
-        public Vector2 position { get => transform.position; set => transform.position = new Vector3(value.x, value.y, transform.position.z); }
-        public void AddForce(Vector2 f) => AddForce(f, ForceMode2D.Force);
         public void AddForce(Vector2 f, ForceMode2D mode)
         {
             if (bodyType != RigidbodyType2D.Dynamic) return;
@@ -41,7 +39,7 @@ namespace UnityEngine
 
     public sealed class BoxCollider2D : Collider2D
     {
-        public Vector2 size = Vector2.one;
+        public Vector2 size = new Vector2(1, 1);
         internal override Vector2 Half { get { Vector3 s = transform.lossyScale; return new Vector2(Math.Abs(size.x * s.x) / 2, Math.Abs(size.y * s.y) / 2); } }
     }
 
@@ -55,20 +53,16 @@ namespace UnityEngine
     public class Collision2D
     {
         public Collider2D collider { get; internal set; }
-        public Collider2D otherCollider { get; internal set; }
         public Rigidbody2D rigidbody { get; internal set; }
         public GameObject gameObject => collider.gameObject;
-        public Transform transform => collider.transform;
     }
 
     public struct RaycastHit2D
     {
         public Vector2 point { get; internal set; }
-        public Vector2 normal { get; internal set; }
         public float distance { get; internal set; }
         public Collider2D collider { get; internal set; }
         public Transform transform => collider != null ? collider.transform : null;
-        public Rigidbody2D rigidbody => collider != null ? collider.attachedRigidbody : null;
         public static implicit operator bool(RaycastHit2D hit) => hit.collider != null;
     }
 
@@ -105,9 +99,7 @@ namespace UnityEngine
 
     public static class Physics2D
     {
-        public const int DefaultRaycastLayers = ~(1 << 2);
         public static Vector2 gravity = new Vector2(0, -9.81f);
-        public static bool queriesHitTriggers = true;
 
         static HashSet<(Collider2D, Collider2D)> triggerPairs = new HashSet<(Collider2D, Collider2D)>();
         static HashSet<(Collider2D, Collider2D)> contactPairs = new HashSet<(Collider2D, Collider2D)>();
@@ -193,8 +185,8 @@ namespace UnityEngine
         }
         static void SendCollision(Collider2D a, Collider2D b, string message)
         {
-            EngineStandIn.Send(a.gameObject, message, new Collision2D { collider = b, otherCollider = a, rigidbody = b.attachedRigidbody });
-            EngineStandIn.Send(b.gameObject, message, new Collision2D { collider = a, otherCollider = b, rigidbody = a.attachedRigidbody });
+            EngineStandIn.Send(a.gameObject, message, new Collision2D { collider = b, rigidbody = b.attachedRigidbody });
+            EngineStandIn.Send(b.gameObject, message, new Collision2D { collider = a, rigidbody = a.attachedRigidbody });
         }
 
         // ---- queries ----
@@ -232,21 +224,17 @@ namespace UnityEngine
             var hits = new List<RaycastHit2D>();
             if (dir == Vector2.zero) return hits;
             foreach (var c in Colliders())
-                if (InMask(c, layerMask) && (queriesHitTriggers || !c.isTrigger) && SegmentHit(c, origin, dir, distance, out float d))
-                    hits.Add(new RaycastHit2D { collider = c, distance = d, point = origin + dir * d, normal = -dir });
+                if (InMask(c, layerMask) && SegmentHit(c, origin, dir, distance, out float d))
+                    hits.Add(new RaycastHit2D { collider = c, distance = d, point = origin + dir * d });
             return hits.OrderBy(h => h.distance).ToList();
         }
 
-        public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction) => Raycast(origin, direction, Mathf.Infinity, DefaultRaycastLayers);
-        public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction, float distance) => Raycast(origin, direction, distance, DefaultRaycastLayers);
         public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction, float distance, int layerMask) => Cast(origin, direction, distance, layerMask).FirstOrDefault();
 
-        public static RaycastHit2D[] LinecastAll(Vector2 start, Vector2 end) => LinecastAll(start, end, DefaultRaycastLayers);
         public static RaycastHit2D[] LinecastAll(Vector2 start, Vector2 end, int layerMask) => Cast(start, end - start, (end - start).magnitude, layerMask).ToArray();
 
-        public static Collider2D[] OverlapCircleAll(Vector2 point, float radius) => OverlapCircleAll(point, radius, DefaultRaycastLayers);
         public static Collider2D[] OverlapCircleAll(Vector2 point, float radius, int layerMask)
-            => Colliders().Where(c => InMask(c, layerMask) && (queriesHitTriggers || !c.isTrigger) && CircleHitsBox(point, radius, c)).ToArray();
+            => Colliders().Where(c => InMask(c, layerMask) && CircleHitsBox(point, radius, c)).ToArray();
 
         public static int OverlapCollider(Collider2D collider, ContactFilter2D contactFilter, Collider2D[] results)
         {

@@ -10,21 +10,17 @@ namespace UnityEngine
         public static float timeScale = 1f;
         public static float fixedDeltaTime = 0.02f;
         public static float time { get; private set; }
-        public static float fixedTime { get; private set; }
         public static float unscaledTime { get; private set; }
-        public static int frameCount { get; private set; }
         /// <summary>The frame's scaled time; inside FixedUpdate, the fixed step.</summary>
         public static float deltaTime => EngineStandIn.inFixedStep ? fixedDeltaTime : frameDelta;
         public static float unscaledDeltaTime => unscaledFrameDelta;
 
-        internal static void ResetClock() { frameDelta = unscaledFrameDelta = 0; time = fixedTime = unscaledTime = 0; frameCount = 0; timeScale = 1; fixedDeltaTime = 0.02f; }
+        internal static void ResetClock() { frameDelta = unscaledFrameDelta = 0; time = unscaledTime = 0; timeScale = 1; fixedDeltaTime = 0.02f; }
         internal static void BeginFrame(float dt)
         {
-            frameCount++;
             unscaledFrameDelta = dt; unscaledTime += dt;
             frameDelta = dt * timeScale; time += frameDelta;
         }
-        internal static void AdvanceFixed() => fixedTime += fixedDeltaTime;
     }
 
     public enum KeyCode
@@ -47,8 +43,7 @@ namespace UnityEngine
         // The engine's default input settings: which keys a button name also answers to.
         static readonly Dictionary<string, string[]> buttons = new Dictionary<string, string[]>
         {
-            { "Fire1", new[] { "Mouse0", "LeftControl" } }, { "Fire2", new[] { "Mouse1" } }, { "Fire3", new[] { "Mouse2" } },
-            { "Jump", new[] { "Space" } }, { "Cancel", new[] { "Escape" } },
+            { "Fire1", new[] { "Mouse0", "LeftControl" } }, { "Jump", new[] { "Space" } },
         };
 
         internal static void ResetAll() { held.Clear(); down.Clear(); up.Clear(); queued.Clear(); axes.Clear(); mousePosition = Vector3.zero; }
@@ -66,12 +61,8 @@ namespace UnityEngine
         }
 
         static bool Any(HashSet<string> set, string name) => set.Contains(name) || buttons.TryGetValue(name, out var keys) && Array.Exists(keys, set.Contains);
-        public static bool GetKey(KeyCode key) => held.Contains(key.ToString());
         public static bool GetKeyDown(KeyCode key) => down.Contains(key.ToString());
-        public static bool GetKeyUp(KeyCode key) => up.Contains(key.ToString());
-        public static bool GetButton(string name) => Any(held, name);
         public static bool GetButtonDown(string name) => Any(down, name);
-        public static bool GetButtonUp(string name) => Any(up, name);
         public static bool GetMouseButton(int button) => held.Contains("Mouse" + button);
         public static bool GetMouseButtonDown(int button) => down.Contains("Mouse" + button);
         public static bool GetMouseButtonUp(int button) => up.Contains("Mouse" + button);
@@ -113,9 +104,6 @@ namespace UnityEngine
         public static void SetFloat(string key, float value) => values[key] = value;
         public static float GetFloat(string key) => GetFloat(key, 0f);
         public static float GetFloat(string key, float defaultValue) => values.TryGetValue(key, out var v) && v is float f ? f : defaultValue;
-        public static void SetInt(string key, int value) => values[key] = value;
-        public static int GetInt(string key, int defaultValue = 0) => values.TryGetValue(key, out var v) && v is int i ? i : defaultValue;
-        public static void Save() { }
     }
 }
 

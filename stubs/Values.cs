@@ -34,7 +34,6 @@ namespace UnityEngine
     {
         public Sprite sprite;
         public Color color = Color.white;
-        public bool flipX;
     }
 
     public sealed class LineRenderer : Renderer
@@ -47,15 +46,12 @@ namespace UnityEngine
             positions = new Vector3[positionCount];
             for (int i = 0; i < positionCount && i < newPositions.Length; i++) positions[i] = newPositions[i];
         }
-        public void SetPosition(int index, Vector3 position) { if (positions.Length < positionCount) System.Array.Resize(ref positions, positionCount); positions[index] = position; }
-        public Vector3 GetPosition(int index) => positions[index];
     }
 
     public sealed class ParticleSystem : Component
     {
         public bool isPlaying { get; private set; }
         public void Play() => isPlaying = true;
-        public void Stop() => isPlaying = false;
     }
     public class ParticleSystemRenderer : Renderer { }
     public class ParticleSystemForceField : Behaviour { }
@@ -73,7 +69,6 @@ namespace UnityEngine.UI
 
     public class Image : MaskableGraphic
     {
-        public Sprite sprite;
         public float fillAmount = 1f;
     }
 
@@ -85,13 +80,11 @@ namespace UnityEngine.UI
     }
 
     public class Selectable : UnityEngine.EventSystems.UIBehaviour { }
-    public class Button : Selectable { }
 }
 
 namespace UnityEngine.EventSystems
 {
     public class UIBehaviour : MonoBehaviour { }
-    public class EventSystem : UIBehaviour { }
 }
 
 namespace TMPro
@@ -101,7 +94,6 @@ namespace TMPro
         public string text;
     }
     public class TextMeshProUGUI : TMP_Text { }
-    public class TextMeshPro : TMP_Text { }
 }
 
 namespace UnityEngine.Rendering
@@ -118,6 +110,5 @@ namespace UnityEngine.Rendering.Universal
     public sealed class Light2D : Behaviour
     {
         public Color color = Color.white;
-        public float intensity = 1f;
     }
 }

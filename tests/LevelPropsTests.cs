@@ -82,7 +82,7 @@ public class LevelPropsTests
         {
             host.Frames(1);
             float y = Find("Platform").transform.position.y;
-            low = Mathf.Min(low, y); high = Mathf.Max(high, y);
+            low = System.Math.Min(low, y); high = System.Math.Max(high, y);
             Assert.Equal(2, Get<Rigidbody2D>("Platform").velocity.magnitude, 3);
         }
         Assert.Equal(1.5f, low, 0.1f);
