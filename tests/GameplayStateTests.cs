@@ -12,7 +12,7 @@ public class GameplayStateTests
     }
 
     [Fact]
-    public void TwoEmbeddedNailsTurnToSlingshotAndFewerBackToPlatforming()
+    public void TwoNailsOneNotEmbeddedKeepTheStateAndFewerGoBackToPlatforming()
     {
         EngineStandIn.Reset();
         var sm = new LanmeVan_GameplayStateManager.StateMachine();
@@ -20,6 +20,9 @@ public class GameplayStateTests
         sm.updateState(nails);
         Assert.Equal(LanmeVan_GameplayStateManager.States.PlatformingCont, sm.state);
         nails[1].GetComponent<NailMovement>().embeded = true;
+        sm.updateState(nails);
+        Assert.Equal(LanmeVan_GameplayStateManager.States.SlingShotCont, sm.state);
+        nails[0].GetComponent<NailMovement>().embeded = false;
         sm.updateState(nails);
         Assert.Equal(LanmeVan_GameplayStateManager.States.SlingShotCont, sm.state);
         nails.RemoveAt(1);
