@@ -4,9 +4,7 @@
 // dev skip at the top of the platform's ride.
 using TMPro;
 using UnityEngine;
-using UnityEngine.Audio;
 using UnityEngine.Rendering.Universal;
-using UnityEngine.UI;
 
 public static partial class GameScenes
 {
@@ -82,13 +80,7 @@ public static partial class GameScenes
         menu.turnOff = new[] { Obj("ResumeButton", menu.PauseMenu), Obj("SettingsButton", menu.PauseMenu), Obj("ExitButton", menu.PauseMenu) };
         menu.LoPConfrim = Obj("ConfirmPanel", canvas, active: false);
 
-        menu.SettingsMenu = Obj("PauseSettings", canvas);
-        var settings = menu.SettingsMenu.AddComponent<RaltaNiaSettingMenu>();
-        settings.Sensitivityslider = Obj("SensitivitySlider", menu.SettingsMenu).AddComponent<Slider>();
-        settings.VolumeSlider = Obj("VolumeSlider", menu.SettingsMenu).AddComponent<Slider>();
-        settings.MusicSlider = Obj("MusicSlider", menu.SettingsMenu).AddComponent<Slider>();
-        settings.MusicSlider.minValue = settings.VolumeSlider.minValue = -80;
-        settings.masterMixer = new AudioMixer { name = "Master" };
+        menu.SettingsMenu = SettingsPanel(Obj("PauseSettings", canvas));
 
         menu.SN = rig.ShootNail.GetComponent<ShootNail>();
         menu.Player = rig.PlayerObj;

@@ -148,7 +148,6 @@ public static partial class GameScenes
         rig.Player.AddComponent<LanmeVan_GameplayStateManager>();
         rig.Player.AddComponent<TargetJoint2D>().enabled = false;
         rig.Player.AddComponent<BraveRen_AnimationHandler>();
-        rig.PlayerObj.transform.GetChild(0).gameObject.layer = PlayerLayer;
 
         // The player's children: the feet (0), the cursor (1), three body parts, and the nail thrower (5).
         var feet = Obj("Feet", rig.Player, "Feet");

@@ -46,7 +46,6 @@ namespace UnityEngine
         internal bool isPrefab;
         internal bool keptOnLoad;
         internal bool awoken;
-        internal long order;
         public string tag = "Untagged";
         public int layer;
 
@@ -54,16 +53,11 @@ namespace UnityEngine
         public GameObject(string name)
         {
             this.name = name;
-            order = EngineStandIn.NextOrder();
-            var t = new RectOrPlainTransform();
-            AttachRaw(t);
+            AttachRaw(new Transform());
             isPrefab = EngineStandIn.makingPrefab;
             awoken = !isPrefab && !EngineStandIn.Building;
             EngineStandIn.Register(this);
         }
-
-        // Transform is added first, so every object has one.
-        sealed class RectOrPlainTransform : Transform { }
 
         internal void AttachRaw(Component c) { c.gameObjectField = this; components.Add(c); }
 
@@ -119,8 +113,6 @@ namespace UnityEngine
         public static GameObject FindGameObjectWithTag(string tag) => EngineStandIn.FindWithTag(tag).FirstOrDefault();
         public static GameObject FindWithTag(string tag) => FindGameObjectWithTag(tag);
         public static GameObject[] FindGameObjectsWithTag(string tag) => EngineStandIn.FindWithTag(tag).ToArray();
-
-        public override string name { get => base.name; set { base.name = value; } }
     }
 
     public class Component : Object

@@ -14,7 +14,7 @@ namespace UnityEngine
         static List<GameObject> objects = new List<GameObject>();
         static List<Coroutine> coroutines = new List<Coroutine>();
         static List<(Object obj, float at)> pendingDestroy = new List<(Object, float)>();
-        static List<Component> pendingAwake;
+        static bool building;
         static long orderCounter;
         internal static bool makingPrefab;
         static float fixedAccumulator;
@@ -36,7 +36,7 @@ namespace UnityEngine
         public static void Reset()
         {
             objects = new List<GameObject>(); coroutines = new List<Coroutine>(); pendingDestroy.Clear();
-            pendingAwake = null; fixedAccumulator = 0; QuitRequested = false;
+            building = false; fixedAccumulator = 0; QuitRequested = false;
             Time.ResetClock(); Input.ResetAll(); PlayerPrefs.DeleteAll(); Cursor.visible = true; Cursor.lockState = CursorLockMode.None;
             SceneManager.ResetScenes(); Physics2D.Clear();
         }
@@ -54,7 +54,7 @@ namespace UnityEngine
             foreach (var go in objects.ToList())
                 if (go.transform.parent == null && !go.keptOnLoad && !go.isPrefab && !go.destroyed) DestroyNow(go);
             SceneManager.SetActive(index);
-            pendingAwake = new List<Component>();
+            building = true;
             try
             {
                 SceneBuilder?.Invoke(index);
@@ -62,7 +62,7 @@ namespace UnityEngine
             }
             finally
             {
-                var list = pendingAwake; pendingAwake = null;
+                building = false;
                 foreach (var go in objects.ToList()) if (!go.isPrefab && go.activeInHierarchy) AwakeTree(go);
             }
         }
@@ -74,9 +74,8 @@ namespace UnityEngine
         public static void SetMouse(Vector3 position) => Input.mousePosition = position;
         /// <summary>Every object of the scene and the kept ones, active or not, prefabs left out.</summary>
         public static List<GameObject> FindAllObjects() => Live().ToList();
-        internal static bool Building => pendingAwake != null;
+        internal static bool Building => building;
 
-        internal static long NextOrder() => ++orderCounter;
         internal static long Stamp() => ++orderCounter;
         internal static void Register(GameObject go) => objects.Add(go);
         internal static IEnumerable<GameObject> Live() => objects.Where(g => !g.destroyed && !g.isPrefab);
@@ -121,7 +120,7 @@ namespace UnityEngine
         internal static void AwakeTree(GameObject go)
         {
             if (go.isPrefab || go.destroyed || !go.activeInHierarchy) return;
-            if (pendingAwake != null || cloning) return;
+            if (building || cloning) return;
             go.awoken = true;
             foreach (var c in go.components.ToArray()) AwakeComponent(c);
             foreach (var child in go.transform.children.ToList()) if (child.gameObject.activeSelf) AwakeTree(child.gameObject);
@@ -201,7 +200,7 @@ namespace UnityEngine
             {
                 case float until: return Time.time < until;
                 case Coroutine other: return !other.done;
-                case IEnumerator e when e is CustomYieldInstruction c: return c.keepWaiting;
+                case CustomYieldInstruction c: return c.keepWaiting;
                 default: return false;
             }
         }
@@ -254,7 +253,7 @@ namespace UnityEngine
             if (position.HasValue) copy.transform.position = position.Value;
             if (rotation.HasValue) copy.transform.rotation = rotation.Value;
             if (!position.HasValue && !rotation.HasValue) { copy.transform.position = source.transform.position; copy.transform.rotation = source.transform.rotation; }
-            if (pendingAwake == null && copy.activeInHierarchy) AwakeTree(copy);
+            if (copy.activeInHierarchy) AwakeTree(copy);
             return original is GameObject ? copy : (Object)map[original];
         }
         static GameObject CloneTree(GameObject source, Transform parent, Dictionary<object, object> map)
@@ -288,7 +287,7 @@ namespace UnityEngine
             for (Type t = from.GetType(); t != null && t != typeof(Object); t = t.BaseType)
                 foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
-                    if (f.Name == "gameObjectField" || f.Name == "awoken" || f.Name == "started" || f.Name == "destroyed") continue;
+                    if (f.Name == "gameObjectField" || f.Name == "awoken" || f.Name == "started") continue;
                     bool serialized = engineType(t) || (f.IsPublic && !f.IsDefined(typeof(NonSerializedAttribute), false)) || f.IsDefined(typeof(SerializeField), false);
                     if (!serialized || f.IsInitOnly && !engineType(t)) continue;
                     f.SetValue(to, Remap(f.GetValue(from), map));
