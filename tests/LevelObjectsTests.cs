@@ -28,10 +28,7 @@ public class LevelObjectsTests
 
     static InputScript Fresh(int scene)
     {
-        var host = new InputScript();
-        host.Start();
-        host.Frames(1);
-        EngineStandIn.LoadSceneNow(scene);
+        var host = TestWorld.Level(scene);
         host.Frames(1);
         return host;
     }

@@ -10,22 +10,14 @@ public class LevelPropsTests
 {
     InputScript host;
 
-    /// <summary>A fresh world: the main menu's first frame (which sets the sensitivity), then the level.</summary>
-    void Load(int scene)
-    {
-        ShootNail.activeNailsList.Clear();
-        host = new InputScript();
-        host.Start();
-        host.Frames(1);
-        EngineStandIn.LoadSceneNow(scene);
-    }
+    void Load(int scene) => host = TestWorld.Level(scene);
 
     void Run(string script)
     {
         foreach (var line in script.Split('\n')) host.Run(line);
     }
 
-    static GameObject Find(string name) => EngineStandIn.FindAllObjects().First(g => g.name == name);
+    static GameObject Find(string name) => TestWorld.Find(name);
     static T Get<T>(string name) where T : Component => Find(name).GetComponent<T>();
     static Vector3 PlayerAt => Find("Player").transform.position;
     static Vector2 Velocity => Get<Rigidbody2D>("Player").velocity;

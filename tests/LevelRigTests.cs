@@ -3,21 +3,17 @@ using Cinemachine;
 using UnityEngine;
 using Xunit;
 
-/// <summary>The level rig's jobs (J9 to J15, J21's shake, J23), driven through the host's level scene.</summary>
-public class LevelRigTests
+/// <summary>A fresh world in level 2 (scene 3), aimed and clicked as a user does.</summary>
+public abstract class LevelRigFixture
 {
-    readonly InputScript host = new InputScript();
+    protected readonly InputScript host = TestWorld.Level(3);
 
-    /// <summary>A fresh world: the main menu's first frame (sensitivity 51), then level 2 (scene 3).</summary>
-    public LevelRigTests()
+    protected LevelRigFixture()
     {
-        host.Start();
-        host.Frames(1);
-        EngineStandIn.LoadSceneNow(3);
         host.Frames(2);
     }
 
-    void Aim(float x, float y, int frames)
+    protected void Aim(float x, float y, int frames)
     {
         host.Run($"axis \"Mouse X\" {x}");
         host.Run($"axis \"Mouse Y\" {y}");
@@ -26,14 +22,18 @@ public class LevelRigTests
         host.Run("axis \"Mouse Y\" 0");
     }
 
-    void Click(string button = "Mouse0", int after = 40)
+    protected void Click(string button = "Mouse0", int after = 40)
     {
         host.Run("press " + button);
         host.Frames(1);
         host.Run("release " + button);
         host.Frames(after);
     }
+}
 
+/// <summary>The level rig's jobs (J9 to J15, J21's shake, J23), driven through the host's level scene.</summary>
+public class LevelRigTests : LevelRigFixture
+{
     /// <summary>One nail into the soft left wall, one into the soft ceiling.</summary>
     void TwoNails()
     {
@@ -43,7 +43,7 @@ public class LevelRigTests
         Click();
     }
 
-    static GameObject Find(string name) => EngineStandIn.FindAllObjects().First(g => g.name == name);
+    static GameObject Find(string name) => TestWorld.Find(name);
     static Rigidbody2D PlayerBody => GameObject.FindWithTag("Player").GetComponent<Rigidbody2D>();
     static int Clones(string name) => EngineStandIn.FindAllObjects().Count(g => g.name == name + "(Clone)");
     static LanmeVan_GameplayStateManager.States State => GameObject.FindWithTag("Player").GetComponent<LanmeVan_GameplayStateManager>().SM.state;
@@ -202,38 +202,17 @@ public class LevelRigTests
     }
 }
 
-public class LevelRigRuleTests
+public class LevelRigRuleTests : LevelRigFixture
 {
-    readonly InputScript host = new InputScript();
-    public LevelRigRuleTests()
-    {
-        host.Start();
-        host.Frames(1);
-        EngineStandIn.LoadSceneNow(3);
-        host.Frames(2);
-    }
-
-    void Aim(float x, float y, int frames)
-    {
-        host.Run($"axis \"Mouse X\" {x}"); host.Run($"axis \"Mouse Y\" {y}");
-        host.Frames(frames);
-        host.Run("axis \"Mouse X\" 0"); host.Run("axis \"Mouse Y\" 0");
-    }
-
-    void Click(int after)
-    {
-        host.Run("press Mouse0"); host.Frames(1); host.Run("release Mouse0"); host.Frames(after);
-    }
-
     static Transform Player => GameObject.FindWithTag("Player").transform;
 
     [Fact]
     public void CloseNailsCutTheLaunchAndAThirdClickThrowsNothing()
     {
         Aim(0.31f, 1, 20);
-        Click(2);
-        Click(2);
-        Click(40);
+        Click(after: 2);
+        Click(after: 2);
+        Click(after: 40);
         Assert.Equal(2, EngineStandIn.FindAllObjects().Count(g => g.name == "Nail(Clone)"));
         Assert.Equal(LanmeVan_GameplayStateManager.States.SlingShotCont, Player.GetComponent<LanmeVan_GameplayStateManager>().SM.state);
         host.Run("press Mouse0");
@@ -251,9 +230,9 @@ public class LevelRigRuleTests
         Aim(1, 0.1f, 20);
         Assert.Equal("GoodCursor", cursor.sprite.name);
         Aim(-0.318f, 1, 20);
-        Click(40);
+        Click(after: 40);
         Aim(-0.07f, 0, 20);
-        Click(40);
+        Click(after: 40);
         host.Run("press Mouse0");
         Aim(1, 0, 10);
         Assert.Equal("BadCursor", cursor.sprite.name);
@@ -264,7 +243,7 @@ public class LevelRigRuleTests
     public void RopeSnapsAcrossAHardSurface()
     {
         Aim(-1, 0.2f, 20);
-        Click(40);
+        Click(after: 40);
         Assert.True(ShootNail.activeNailsList.Single().GetComponent<NailMovement>().embeded);
         host.Run("axis Horizontal -1");
         host.Frames(50);
@@ -276,7 +255,7 @@ public class LevelRigRuleTests
     public void ANailOverTenAwayIsDropped()
     {
         Aim(-1, 0.5f, 20);
-        Click(40);
+        Click(after: 40);
         Assert.Single(ShootNail.activeNailsList);
         host.Run("axis Horizontal 1");
         host.Frames(50);
