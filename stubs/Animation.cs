@@ -9,7 +9,6 @@ namespace UnityEngine
     public struct AnimatorStateInfo
     {
         public float length { get; internal set; }
-        internal string name;
     }
 
     /// <summary>A state that the host gives an Animator: entered whenever its condition holds.</summary>
@@ -25,7 +24,7 @@ namespace UnityEngine
 
     public sealed class Animator : Behaviour
     {
-        readonly Dictionary<string, object> parameters = new Dictionary<string, object>();
+        readonly Dictionary<string, bool> parameters = new Dictionary<string, bool>();
         readonly HashSet<string> triggers = new HashSet<string>();
         public List<AnimatorStateStandIn> States = new List<AnimatorStateStandIn>();
         AnimatorStateStandIn current;
@@ -33,12 +32,12 @@ namespace UnityEngine
         public void SetTrigger(string name) => triggers.Add(name);
         public bool IsTriggerSet(string name) => triggers.Contains(name);
         public void SetBool(string name, bool value) => parameters[name] = value;
-        public bool GetBool(string name) => parameters.TryGetValue(name, out var v) && v is bool b && b;
+        public bool GetBool(string name) => parameters.TryGetValue(name, out var v) && v;
         public void Play(string stateName) { var s = States.FirstOrDefault(x => x.Name == stateName); if (s != null) Enter(s); }
         public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) => Info(current);
         public string CurrentStateName => current?.Name;
 
-        static AnimatorStateInfo Info(AnimatorStateStandIn s) => new AnimatorStateInfo { length = s?.Length ?? 0f, name = s?.Name };
+        static AnimatorStateInfo Info(AnimatorStateStandIn s) => new AnimatorStateInfo { length = s?.Length ?? 0f };
 
         void Enter(AnimatorStateStandIn s)
         {
