@@ -1,6 +1,6 @@
 // A stand-in for the engine's 2D physics, without a physics engine: bodies move by their velocity,
 // axis-aligned colliders push dynamic bodies out and send trigger and collision messages, and the
-// queries test the colliders in the scene.
+// queries test the colliders in the scene; an enabled target joint pulls its body as a damped spring.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -130,6 +130,14 @@ namespace UnityEngine
         static void Step()
         {
             float dt = Time.fixedDeltaTime;
+            foreach (var tj in EngineStandIn.FindAll<TargetJoint2D>())
+            {
+                var body = tj.GetComponent<Rigidbody2D>();
+                if (!tj.enabled || !tj.gameObject.activeInHierarchy || body == null || body.bodyType != RigidbodyType2D.Dynamic) continue;
+                float w = 2 * Mathf.PI * tj.frequency;
+                Vector2 pull = body.mass * (w * w * (tj.target - (Vector2)body.transform.position) - 2 * tj.dampingRatio * w * body.velocity);
+                body.force += Vector2.ClampMagnitude(pull, tj.maxForce);
+            }
             foreach (var rb in EngineStandIn.FindAll<Rigidbody2D>().ToList())
             {
                 if (rb.bodyType == RigidbodyType2D.Static) { rb.force = Vector2.zero; continue; }

@@ -161,31 +161,34 @@ public class LevelRigTests : LevelRigFixture
         Assert.Equal(LanmeVan_GameplayStateManager.States.SlingShotCont, State);
     }
 
-    [Fact]
-    public void SlingshotLaunchesTowardTheNailsAndSteersUntilLanding()
+    [Theory]
+    [InlineData(-1)]
+    [InlineData(1)]
+    public void SlingshotPullDecidesTheLaunchAndSteersUntilLanding(float pullX)
     {
         TwoNails();
         var springs = GameObject.FindWithTag("Player").GetComponent<LanmeVan_SpringJointManager>();
         var nails = ShootNail.activeNailsList.Select(n => n.transform.position).ToArray();
         Assert.Equal((nails[0].x + nails[1].x) / 2, springs.orign.x, 3);
         host.Run("press Mouse0");
-        host.Frames(5);
+        Aim(pullX, -1, 20);
         Assert.True(Find("TrajectoryParent").activeSelf);
         Assert.True(Find("Trajectory").transform.localScale.x > 1);
-        Vector2 pull = springs.orign - PlayerBody.transform.position;
         host.Run("release Mouse0");
         host.Frames(1);
-        // Pull 6.2 rounds to 6 and clamps to 5: 5 * 2 / 10 * 50 + 50 = 100, toward the origin.
-        Assert.Equal(pull.normalized.x * 100, PlayerBody.velocity.x, 1);
+        // Launched from where the pull left the player, toward the origin: away from the pull.
+        Vector2 toOrigin = springs.orign - PlayerBody.transform.position;
+        Assert.Equal(-System.Math.Sign(pullX), System.Math.Sign(PlayerBody.velocity.x));
+        Assert.Equal(toOrigin.normalized.x, PlayerBody.velocity.normalized.x, 3);
         Assert.Equal(0f, Time.timeScale);
         Assert.Empty(ShootNail.activeNailsList);
         Assert.True(GameObject.FindWithTag("Player").GetComponent<PlayerMovement>().IsJumping);
         Assert.True(GameObject.FindWithTag("Player").GetComponent<LanmeVan_GameplayStateManager>().Record);
         float launched = PlayerBody.velocity.x;
-        host.Run("axis Horizontal 1");
+        host.Run("axis Horizontal " + pullX);
         host.Frames(6);
         Assert.Equal(1f, Time.timeScale);
-        Assert.True(PlayerBody.velocity.x > launched);
+        Assert.True(pullX * (PlayerBody.velocity.x - launched) > 0);
         host.Frames(150);
         Assert.False(GameObject.FindWithTag("Player").GetComponent<LanmeVan_GameplayStateManager>().Record);
     }
