@@ -133,7 +133,7 @@ namespace UnityEngine
             foreach (var tj in EngineStandIn.FindAll<TargetJoint2D>())
             {
                 var body = tj.GetComponent<Rigidbody2D>();
-                if (!tj.enabled || !tj.gameObject.activeInHierarchy || body == null || body.bodyType != RigidbodyType2D.Dynamic) continue;
+                if (!tj.enabled || body == null || body.bodyType != RigidbodyType2D.Dynamic) continue;
                 float w = 2 * Mathf.PI * tj.frequency;
                 Vector2 pull = body.mass * (w * w * (tj.target - (Vector2)body.transform.position) - 2 * tj.dampingRatio * w * body.velocity);
                 body.force += Vector2.ClampMagnitude(pull, tj.maxForce);
