@@ -25,8 +25,8 @@ public class BigCheeseBehavior : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        // Turns a fixed number of degrees per frame, so the spin speed depends on frame rate.
-        CTR.Rotate(0f, turnInterval, 0f);
+        // Turns turnInterval degrees a frame at 60 frames a second, at any frame rate.
+        CTR.Rotate(0f, turnInterval * Time.deltaTime * 60f, 0f);
         
     }
     private void OnTriggerEnter2D(Collider2D collision)

@@ -5,7 +5,7 @@ using Cinemachine;
 
 
 /// <summary>
-/// Sets Perlin noise gain on the main or collapse virtual camera for a time, then sets the main
+/// Sets Perlin noise gain on the main or collapse virtual camera for a time, then sets that
 /// camera's gain back to zero.
 /// </summary>
 public class BraneLia_CameraControls : MonoBehaviour
@@ -29,7 +29,7 @@ public class BraneLia_CameraControls : MonoBehaviour
         vcam.GetCinemachineComponent<CinemachineBasicMultiChannelPerlin>().m_AmplitudeGain = amp;
 
         // Wait
-        StartCoroutine(pause(duration));
+        StartCoroutine(pause(duration, vcam));
     }
 
     public void ScreenShakeCollapse(float amp, float duration)
@@ -38,16 +38,16 @@ public class BraneLia_CameraControls : MonoBehaviour
         vcamCollapse.GetCinemachineComponent<CinemachineBasicMultiChannelPerlin>().m_AmplitudeGain = amp;
 
         // Wait
-        StartCoroutine(pause(duration));
+        StartCoroutine(pause(duration, vcamCollapse));
     }
 
     /// <summary>
-    /// Resets only the main camera, never vcamCollapse, so collapse shakes keep their last gain.
+    /// Resets the camera that the shake was set on.
     /// </summary>
-    IEnumerator pause(float duration)
+    IEnumerator pause(float duration, CinemachineVirtualCamera cam)
     {
         yield return new WaitForSeconds(duration);
 
-        vcam.GetCinemachineComponent<CinemachineBasicMultiChannelPerlin>().m_AmplitudeGain = 0f;
+        cam.GetCinemachineComponent<CinemachineBasicMultiChannelPerlin>().m_AmplitudeGain = 0f;
     }
 }

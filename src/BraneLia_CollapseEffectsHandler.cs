@@ -51,7 +51,7 @@ public class BraneLia_CollapseEffectsHandler : MonoBehaviour
     }
 
 
-    private void OnTriggerEnter2D(Collider2D collision)
+    private IEnumerator OnTriggerEnter2D(Collider2D collision)
     {
         if(collision.CompareTag("Player"))
         {
@@ -68,30 +68,29 @@ public class BraneLia_CollapseEffectsHandler : MonoBehaviour
             GetComponent<BoxCollider2D>().enabled = false;
             // Shaking
             camControls.ScreenShakeCollapse(5f, 5f);
-            // These pause calls are not started as coroutines, so they do not wait and every shake
-            // call runs in the same frame; only the last one, gain 1.5 for 9999 s, takes effect.
-            pause(5f);
+            // The trigger message runs as a coroutine, so each pause holds its shake before the next.
+            yield return StartCoroutine(pause(5f));
 
             camControls.ScreenShakeCollapse(3f, 3f);
-            pause(3f);
+            yield return StartCoroutine(pause(3f));
 
             camControls.ScreenShakeCollapse(1f, 7f);
-            pause(7f);
+            yield return StartCoroutine(pause(7f));
 
             camControls.ScreenShakeCollapse(3f, 3f);
-            pause(3f);
+            yield return StartCoroutine(pause(3f));
 
             camControls.ScreenShakeCollapse(1.5f, 8f);
-            pause(8f);
+            yield return StartCoroutine(pause(8f));
 
             camControls.ScreenShakeCollapse(1f, 7f);
-            pause(7f);
+            yield return StartCoroutine(pause(7f));
 
             camControls.ScreenShakeCollapse(3f, 3f);
-            pause(3f);
+            yield return StartCoroutine(pause(3f));
 
             camControls.ScreenShakeCollapse(1.5f, 9999f);
-            pause(8f);
+            yield return StartCoroutine(pause(8f));
         }
     }
 

@@ -58,8 +58,9 @@ public class BraveRen_MouseManager : MonoBehaviour {
     void Update() {
         // change mouse position should be independent from clamping.
         Vector2 movement = new Vector2(Input.GetAxis("Mouse X"), Input.GetAxis("Mouse Y"));
-        // Scaling by Time.deltaTime keeps cursor speed the same at any frame rate.
-        movement *= GameManager.MouseX * Time.deltaTime * 90f;
+        // Mouse axes are already this frame's movement, so they are not scaled by frame time; 1.5 is
+        // 90 per second at 60 frames a second.
+        movement *= GameManager.MouseX * 1.5f;
         mousePosition += movement;
 
         // if the game is in edit state
@@ -93,12 +94,11 @@ public class BraveRen_MouseManager : MonoBehaviour {
 
                 // while the player is clicking, clamp the mouse position. 
                 if (Input.GetMouseButton(0)) {
-                    // Treats the cursor's world point as an offset and caps its length at Range.
-                    // With Range 3, (6, 8) becomes (1.8, 2.4), and the marker sits at that offset
-                    // from the spring anchor.
-                    Vector2 _pos = Vector2.ClampMagnitude(GetMouseWorldPosition(), Range);
+                    // Caps the cursor's offset from the spring anchor at Range. With Range 3, an
+                    // offset of (6, 8) becomes (1.8, 2.4), and the marker sits there.
+                    Vector2 _pos = (Vector2)springJointManager.orign + Vector2.ClampMagnitude(GetMouseWorldPosition() - (Vector2)springJointManager.orign, Range);
                     SetMouseWorldPosition(_pos);
-                    mouseTest.transform.position = _pos + (Vector2)springJointManager.orign;
+                    mouseTest.transform.position = _pos;
                 }
             }
         }

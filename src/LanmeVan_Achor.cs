@@ -38,9 +38,8 @@ public class LanmeVan_Achor : MonoBehaviour
             Vector3 rot = vec - AnchorTransform.position;
             rot[0] = 0;
             rot[1] = 0;
-            // Vector2.Angle measures between two position vectors taken from the world origin, not
-            // the heading toward the cursor, and the result is always from 0 to 180.
-            rot[2] = Vector2.Angle(vec, AnchorTransform.position);
+            // The heading from the anchor toward the cursor.
+            rot[2] = Mathf.Atan2(vec.y - AnchorTransform.position.y, vec.x - AnchorTransform.position.x) * Mathf.Rad2Deg;
             Debug.Log(vec.y + vec.x);
 
             AnchorTransform.rotation = Quaternion.Euler(rot);

@@ -55,19 +55,19 @@ public class MovingPlatform : MonoBehaviour
     {
         // The 0.1 arrival tolerance must be larger than one frame of travel (speed times frame
         // time). Otherwise the platform passes the point and never turns around.
-        if (Vector2.Distance(platform.position, destinationOne.transform.position) < 0.1f)
+        // Only the point it is heading for counts, so a platform held at a point does not turn again.
+        if (targetPos == destinationOne.transform.position && Vector2.Distance(platform.position, destinationOne.transform.position) < 0.1f)
         {
             if (hasSlowDown)
             {
-                // This coroutine only zeroes the velocity once. FixedUpdate sets it again on the
-                // next physics step, so the platform does not actually hold still.
+                // The coroutine disables this component, so FixedUpdate leaves the platform still.
                 StartCoroutine(waitTime(slowDownTime));
             }
             targetPos = destinationTwo.transform.position;
             DirectionCalc();
         }
 
-        if(Vector2.Distance(platform.position, destinationTwo.transform.position) < 0.1f)
+        if(targetPos == destinationTwo.transform.position && Vector2.Distance(platform.position, destinationTwo.transform.position) < 0.1f)
         {
             if (hasSlowDown)
             {
@@ -116,9 +116,7 @@ public class MovingPlatform : MonoBehaviour
 
     private void DirectionCalc()
     {
-        // The direction is measured from this object's position, not from the platform child, so
-        // it only points straight at the target when the root sits on the path.
-        moveDirection = (targetPos - transform.position).normalized;
+        moveDirection = (targetPos - platform.position).normalized;
     }
 
    
@@ -127,6 +125,8 @@ public class MovingPlatform : MonoBehaviour
     {
         Debug.Log("PAUSE");
         rb.velocity = new Vector2(0,0);
+        enabled = false;
         yield return new WaitForSeconds(timeF);
+        enabled = true;
     }
 }

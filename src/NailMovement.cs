@@ -56,11 +56,11 @@ public class NailMovement : MonoBehaviour
         playerToMousePos = Vector3.Distance(player.transform.position, mousePos);
         playerToNailPos = Vector3.Distance(player.transform.position, transform.position);
 
-        // If the aim point is closer to the player than the spawn point is, the aim is pulled in.
-        // Note it is scaled from the world origin, not from the player.
+        // If the aim point is closer to the player than the spawn point is, it is scaled along its
+        // direction from the player.
         if(playerToMousePos < playerToNailPos)
         {
-            mousePos = mousePos.normalized * playerToMousePos;
+            mousePos = player.transform.position + (mousePos - player.transform.position).normalized * playerToMousePos;
             Debug.Log("mousePos changed: " + mousePos.ToString());
         }
 

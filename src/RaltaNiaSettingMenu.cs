@@ -29,16 +29,15 @@ public class RaltaNiaSettingMenu : MonoBehaviour
 
         if (!PlayerPrefs.HasKey("musicVolume"))
         {
-            // On first run, stores a default of 1 and puts it on the volume slider.
+            // On first run, stores a default of 1.
             PlayerPrefs.SetFloat("musicVolume", 1);
-            Load();
         }
 
         if (!PlayerPrefs.HasKey("sfxVolume"))
         {
             PlayerPrefs.SetFloat("sfxVolume", 1);
-            Load();
         }
+        Load();
     }
 
     // Update is called once per frame
@@ -61,12 +60,16 @@ public class RaltaNiaSettingMenu : MonoBehaviour
 
     public void Load()
     {
-        VolumeSlider.value = PlayerPrefs.GetFloat("musicVolume");
+        // Both are read first, since setting a slider may save both sliders.
+        float sfxVolume = PlayerPrefs.GetFloat("sfxVolume");
+        MusicSlider.value = PlayerPrefs.GetFloat("musicVolume");
+        VolumeSlider.value = sfxVolume;
     }
 
     public void Save()
     {
-        PlayerPrefs.SetFloat("musicVolume", VolumeSlider.value);
+        PlayerPrefs.SetFloat("musicVolume", MusicSlider.value);
+        PlayerPrefs.SetFloat("sfxVolume", VolumeSlider.value);
     }
     public void ChangeVolume()
     {

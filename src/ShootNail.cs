@@ -112,9 +112,8 @@ public class ShootNail : MonoBehaviour
             activeNailsList.Add(Instantiate(nail, nailTransform.position, Quaternion.Euler(0, 0, -1)));  //nails in nailsOut
             Vector2 curPoint = new Vector2(transform.position.x, transform.position.y);
             Vector3 direction = transform.TransformDirection(Vector3.right);
-            // Dividing rotZ by 1 leaves it unchanged, and rotZ is never assigned here, so it stays
-            // 0. The direction only sets the ray heading, while Mathf.Infinity sets the length.
-            RaycastHit2D hit = Physics2D.Raycast(curPoint, direction * (rotZ / 1), Mathf.Infinity, UsableLayerMask);
+            // The direction only sets the ray heading, while Mathf.Infinity sets the length.
+            RaycastHit2D hit = Physics2D.Raycast(curPoint, direction, Mathf.Infinity, UsableLayerMask);
             if (hit)
             {
                 if (nailsOut == 1)
@@ -229,14 +228,13 @@ public class ShootNail : MonoBehaviour
                     Debug.Log(hit.transform.position);
                     Debug.Log(hit.point);
                     Instantiate(HardSurfaceSparks, hit.point, Quaternion.Euler(0, 0, -1));
-                    // This clears while still looping over the hits; later hits in the same array
-                    // are still processed, including more sparks and StopVelocity calls.
                     clearRecentNail();  //break and clear
 
                     AudioPlayer.playAudio(BraneLia_AudioSource2D.AudioEvent.Snap);
                     Debug.Log("Rope Snapped");
                     
                     SjMan.StopVelocity();            //Stop player
+                    break;
                 }
                 else
                 {
@@ -254,6 +252,7 @@ public class ShootNail : MonoBehaviour
             positions[1] = PlayerObj.transform.position;  //playerPos
             //nail2
             positions[2] = activeNailsList[1].transform.GetChild(0).transform.position;
+            lineRenderer.positionCount = 3;
             LineObject.GetComponent<LineRenderer>().SetPositions(positions);
 
 
@@ -275,15 +274,13 @@ public class ShootNail : MonoBehaviour
             var nailsToPlayerCollider = Physics2D.LinecastAll(positions[0], positions[1], UsableLayerMask);
             checkForObstruction(nailsToPlayerCollider);
             var playerToNailCollider = Physics2D.LinecastAll(positions[1], positions[2], UsableLayerMask);
-            checkForObstruction(playerToNailCollider);
-            // The count is set after SetPositions, so on the first two-nail frame only the first
-            // two points may draw until the next call.
-            lineRenderer.positionCount = 3;
+            // A snap above already dropped a nail, so this rope is checked only if both are still out.
+            if (nailsOut == 2) checkForObstruction(playerToNailCollider);
         }
     }
     /// <summary>
-    /// Any "HardSurface" hit snaps the rope. During platforming only the newest nail is dropped;
-    /// during the slingshot all nails go.
+    /// The first "HardSurface" hit snaps the rope. During platforming only the newest nail is
+    /// dropped; during the slingshot all nails go.
     /// </summary>
     public void checkForObstruction(RaycastHit2D[] colliders)
     {
@@ -299,11 +296,12 @@ public class ShootNail : MonoBehaviour
                 {
                     clearNails();
                 }
-                Instantiate(HardSurfaceSparks, hit.transform.position, Quaternion.Euler(0, 0, -1));
+                Instantiate(HardSurfaceSparks, hit.point, Quaternion.Euler(0, 0, -1));
                 AudioPlayer.playAudio(BraneLia_AudioSource2D.AudioEvent.Snap);
                 Debug.Log("Rope Snapped");
                 
                 SjMan.StopVelocity();            //Stop player
+                break;
             }
             else
             {

@@ -34,9 +34,8 @@ public class Trajectory : MonoBehaviour
         // points local up from the player toward the origin.
         parentObj.transform.rotation = new Quaternion(0, 0, 0, 0);
         parentObj.transform.Rotate(new Vector3(0, 0, Mathf.Rad2Deg * Mathf.Atan2(-test.x, test.y)));
-        // This divides by stretchFactor, so if the player sits exactly on the origin the offset
-        // becomes NaN.
-        parentObj.transform.position = playerPos + new Vector3(pointPlacer / stretchFactor, stretchFactor / 4, 0);
+        // A player sitting exactly on the origin gets no sideways offset rather than a division by zero.
+        parentObj.transform.position = playerPos + new Vector3(stretchFactor == 0 ? 0 : pointPlacer / stretchFactor, stretchFactor / 4, 0);
     }
     public void Show()
     {

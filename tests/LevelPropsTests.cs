@@ -69,6 +69,8 @@ public class LevelPropsTests
     public void MovingPlatformShuttlesBetweenItsPointsAtItsSpeed()
     {
         Load(3);
+        // Its first step sits on the first point, which it is heading for.
+        host.Frames(1);
         float low = 10, high = -10;
         for (int i = 0; i < 300; i++)
         {
@@ -79,6 +81,27 @@ public class LevelPropsTests
         }
         Assert.Equal(1.5f, low, 0.1f);
         Assert.Equal(5, high, 0.1f);
+    }
+
+    [Fact]
+    public void MovingPlatformOffItsRootsLineReachesBothPointsAndHoldsAtEachWithSlowDown()
+    {
+        Load(3);
+        host.Run("set PointA Transform.position (8,1.5)");
+        host.Run("set PointB Transform.position (8,5)");
+        host.Run("set MovingPlatform MovingPlatform.hasSlowDown true");
+        host.Run("set MovingPlatform MovingPlatform.slowDownTime 1");
+        var platform = Find("Platform").transform;
+        bool Near(Vector2 point) => Vector2.Distance(platform.position, point) < 0.1f;
+        for (int i = 0; i < 120 && !Near(new Vector2(8, 1.5f)); i++) host.Frames(1);
+        Assert.True(Near(new Vector2(8, 1.5f)));
+        host.Frames(50);
+        Assert.True(Near(new Vector2(8, 1.5f)));
+        host.Frames(20);
+        Assert.Equal(2, Get<Rigidbody2D>("Platform").velocity.y, 1);
+        for (int i = 0; i < 120 && !Near(new Vector2(8, 5)); i++) host.Frames(1);
+        host.Frames(50);
+        Assert.True(Near(new Vector2(8, 5)));
     }
 
     [Fact]
@@ -217,13 +240,19 @@ public class LevelPropsTests
         Assert.True(music.isPlaying);
         Assert.False(Get<CinemachineVirtualCamera>("CameraRig").enabled);
         Assert.True(Get<CinemachineVirtualCamera>("CollapseCamera").enabled);
-        Assert.Equal(1.5f, Get<CinemachineBasicMultiChannelPerlin>("CollapseCamera").m_AmplitudeGain);
+        var shake = Get<CinemachineBasicMultiChannelPerlin>("CollapseCamera");
+        Assert.Equal(5f, shake.m_AmplitudeGain);
         Assert.False(Get<BoxCollider2D>("CollapseTrigger").enabled);
         var light = Get<Light2D>("GlobalLight");
         host.Frames(240);
         Assert.InRange(light.color.g, 0.3f, 0.6f);
-        host.Frames(260);
+        Assert.Equal(5f, shake.m_AmplitudeGain);
+        // The staged shake: 5 for five seconds, then 3 for three, then 1 for seven.
+        host.Frames(60);
+        Assert.Equal(3f, shake.m_AmplitudeGain);
+        host.Frames(200);
         Assert.Equal(Color.red, light.color);
+        Assert.Equal(1f, shake.m_AmplitudeGain);
     }
 
     [Fact]

@@ -106,6 +106,14 @@ public class LevelRigTests : LevelRigFixture
     {
         var cursor = GameObject.FindWithTag("Test").transform;
         var sprite = Find("Sprite").transform;
+        // A mouse movement moves the cursor as far in a frame of 1/30 s as in one of 1/60 s.
+        var mouse = Find("PlayerObj").GetComponent<BraveRen_MouseManager>();
+        float start = mouse.mousePosition.x;
+        host.Run("axis \"Mouse X\" -0.1");
+        host.Frames(1);
+        float at60 = mouse.mousePosition.x - start;
+        EngineStandIn.Frame(1f / 30f);
+        Assert.Equal(at60, mouse.mousePosition.x - start - at60, 3);
         Aim(-1, 0, 60);
         Assert.Equal(Camera.main.ScreenToWorldPoint(Vector3.zero).x, cursor.position.x, 2);
         Vector3 toCursor = (cursor.position - Find("Arm").transform.position).normalized;
@@ -171,6 +179,13 @@ public class LevelRigTests : LevelRigFixture
         var nails = ShootNail.activeNailsList.Select(n => n.transform.position).ToArray();
         Assert.Equal((nails[0].x + nails[1].x) / 2, springs.orign.x, 3);
         host.Run("press Mouse0");
+        host.Frames(1);
+        // The cursor starts on the player, held within Range (3) of the origin.
+        Vector2 cursor = GameObject.FindWithTag("Test").transform.position;
+        Vector2 origin = springs.orign;
+        Vector2 held = origin + Vector2.ClampMagnitude((Vector2)PlayerBody.transform.position - origin, 3);
+        Assert.Equal(held.x, cursor.x, 2);
+        Assert.Equal(held.y, cursor.y, 2);
         Aim(pullX, -1, 20);
         Assert.True(Find("TrajectoryParent").activeSelf);
         Assert.True(Find("Trajectory").transform.localScale.x > 1);
@@ -191,6 +206,29 @@ public class LevelRigTests : LevelRigFixture
         Assert.True(pullX * (PlayerBody.velocity.x - launched) > 0);
         host.Frames(150);
         Assert.False(GameObject.FindWithTag("Player").GetComponent<LanmeVan_GameplayStateManager>().Record);
+    }
+
+    [Theory]
+    [InlineData(1)]
+    [InlineData(2)]
+    public void ARopeAcrossTwoHardSurfacesSnapsOnceAndIsNoLongerDrawn(int nails)
+    {
+        if (nails == 1) { Aim(-1, 0.2f, 20); Click(); } else TwoNails();
+        var second = Object.Instantiate(Find("HardLedge"));
+        second.transform.position = new Vector3(-7.05f, 1.4f, 0);
+        second.GetComponent<BoxCollider2D>().size = new Vector2(0.6f, 0.3f);
+        host.Run("set Player Transform.position (-6.8,0.5)");
+        host.Frames(2);
+        Assert.Empty(ShootNail.activeNailsList);
+        Assert.Equal(1, Clones("HardSurfaceSparks"));
+        Assert.Equal(0, Find("Rope").GetComponent<LineRenderer>().positionCount);
+    }
+
+    [Fact]
+    public void TrajectoryOnTheOriginSitsAboveThePlayer()
+    {
+        Find("Trajectory").GetComponent<Trajectory>().CalcPos(new Vector3(2, 3, 0), new Vector3(2, 3, 0));
+        Assert.Equal(new Vector3(2, 3, 0), Find("TrajectoryParent").transform.position);
     }
 
     [Fact]
@@ -224,6 +262,21 @@ public class LevelRigRuleTests : LevelRigFixture
         host.Frames(1);
         // The nails are under 3 apart: the pull's 5 * 2 / 10 is cut to 0.2, so 0.2 * 50 + 50 = 60.
         Assert.Equal(60, Player.GetComponent<Rigidbody2D>().velocity.magnitude, 1);
+    }
+
+    [Fact]
+    public void ANailAimedCloserThanItsSpawnFliesFromTheSpawnTowardTheCursor()
+    {
+        host.Run("axis Horizontal 1");
+        host.Frames(25);
+        host.Run("axis Horizontal 0");
+        host.Frames(30);
+        Aim(-0.3f, -0.1f, 3);
+        Vector2 toCursor = GameObject.FindWithTag("Test").transform.position - TestWorld.Find("NailSpawn").transform.position;
+        Click(after: 1);
+        Vector2 flight = ShootNail.activeNailsList.Single().GetComponent<Rigidbody2D>().velocity;
+        Assert.Equal(toCursor.normalized.x, flight.normalized.x, 1);
+        Assert.Equal(toCursor.normalized.y, flight.normalized.y, 1);
     }
 
     [Fact]

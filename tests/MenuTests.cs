@@ -183,13 +183,15 @@ public class MenuTests
         Assert.True(mixer.GetFloat("musicVolume", out float music));
         Assert.True(mixer.GetFloat("sfxVolume", out float sfx));
         Assert.Equal((-20f, -10f), (music, sfx));
-        Assert.Equal(-10f, PlayerPrefs.GetFloat("musicVolume"));
+        Assert.Equal((-20f, -10f), (PlayerPrefs.GetFloat("musicVolume"), PlayerPrefs.GetFloat("sfxVolume")));
 
         EngineStandIn.LoadSceneNow(0);
         host.Run("frames 1");
         host.Run("call RaltaNiaTitleMenu.OpenSettings");
         host.Run("frames 30");
-        Assert.Equal(-10f, PlayerPrefs.GetFloat("musicVolume"));
+        Assert.Equal((-20f, -10f), (PlayerPrefs.GetFloat("musicVolume"), PlayerPrefs.GetFloat("sfxVolume")));
+        Assert.Equal(-20f, (float)host.Show("MusicSlider", "Slider.value"));
+        Assert.Equal(-10f, (float)host.Show("VolumeSlider", "Slider.value"));
     }
 
     [Fact]
