@@ -49,7 +49,6 @@ public class ShootNail : MonoBehaviour
 
     public float mouseX;
     public float mouseY;
-    private float rotZ;
 
     private BraveRen_MouseManager MM;
 
