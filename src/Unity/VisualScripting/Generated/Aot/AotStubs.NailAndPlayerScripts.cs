@@ -5,26 +5,6 @@ namespace Unity.VisualScripting.Generated.Aot
 	using UnityEngine.EventSystems;
 	using UnityEngine.Scripting;
 	using Unity.VisualScripting;
-	using NailDirectionFix = global::NailDirectionFix;
-	using NailMovement = global::NailMovement;
-	using NailUIScript = global::NailUIScript;
-	using OnTriggerPlay = global::OnTriggerPlay;
-	using BraveRen_AnimationHandler = global::BraveRen_AnimationHandler;
-	using BraveRen_EndGameManager = global::BraveRen_EndGameManager;
-	using BraveRen_EndTrigger = global::BraveRen_EndTrigger;
-	using BraveRen_HowToPlay = global::BraveRen_HowToPlay;
-	using BraveRen_LaunchObject = global::BraveRen_LaunchObject;
-	using BraveRen_MouseCursor = global::BraveRen_MouseCursor;
-	using BraveRen_MouseManager = global::BraveRen_MouseManager;
-	using BraveRen_PositionUpdate = global::BraveRen_PositionUpdate;
-	using BraveRen_TransitionAnimHandler = global::BraveRen_TransitionAnimHandler;
-	using BraveRen_WalkingSound = global::BraveRen_WalkingSound;
-	using PlayerCollisionDetection = global::PlayerCollisionDetection;
-	using PlayerData = global::PlayerData;
-	using PlayerMovement = global::PlayerMovement;
-	using PlayerMovingPlatformHandler = global::PlayerMovingPlatformHandler;
-	using PlayJumpSound = global::PlayJumpSound;
-	using ShootNail = global::ShootNail;
 
 	public partial class AotStubs
 	{
@@ -37,8 +17,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void NailDirectionFix_op_Equality()
 		{
 			// The operators are declared on UnityEngine.Object, not on NailDirectionFix, so the
-			// operands use the base class. The script type appears only in the method name and in
-			// its alias at the top of the file.
+			// operands use the base class. The script type appears only in the method name.
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			// Using the overloaded operator directly is what keeps it referenced. With both
@@ -205,9 +184,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		}
 
 		/// <summary>
-		/// The BraveRen scripts start here. Their aliases replace the namespace dot with an
-		/// underscore, and these method names copy the alias, so two scripts with the same short
-		/// name in different namespaces do not clash.
+		/// The BraveRen scripts start here. Their type names carry the BraveRen_ prefix, and these
+		/// method names copy it.
 		/// </summary>
 		[Preserve]
 		public static void BraveRen_AnimationHandler_op_Implicit()
