@@ -153,8 +153,7 @@ public class LanmeVan_SpringJointManager : MonoBehaviour
 
                 //Apply launch sling shot and multiplies it by 
                 var playerSpringJointPos = GetComponent<Transform>().position;
-                Vector2 difference = Vector2.zero;
-                difference = orign - playerSpringJointPos;
+                Vector2 difference = orign - playerSpringJointPos;
 
                 float dist = difference.magnitude;
                 // The pull distance is rounded before clamping. For example, 3.6 rounds to 4, then

@@ -124,9 +124,6 @@ public class ShootNail : MonoBehaviour
                 {
                     NailTwoImpactPoint = hit.point;
                     Debug.Log("Point 2: " + NailTwoImpactPoint);
-                    // locations is built here but never read.
-                    var locations = new Vector3[] { NailOneImpactPoint, new Vector3(), new Vector3() };
-                    locations[1] = NailTwoImpactPoint;
                 }
             }
             // Closing fire after the second nail is what caps the count at two. The Update check
