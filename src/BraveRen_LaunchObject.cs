@@ -62,8 +62,7 @@ public class BraveRen_LaunchObject : MonoBehaviour
 
 
         }
-         Vector3 NailDirection = LaunchVector;
-         float angle = Mathf.Atan2(NailDirection.y, NailDirection.x) * Mathf.Rad2Deg;
+         float angle = Mathf.Atan2(LaunchVector.y, LaunchVector.x) * Mathf.Rad2Deg;
          transform.rotation = Quaternion.Euler(0,0, angle);
          Debug.Log("Current Rotation for LaunchPad" + transform.GetChild(0).transform.rotation.ToString());
         
