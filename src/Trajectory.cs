@@ -29,11 +29,11 @@ public class Trajectory : MonoBehaviour
         float pointPlacer = origin.x - playerPos.x;
         gameObject.transform.localScale = new Vector3(stretchFactor / 2, .5f, .5f);
 
-        Vector2 test = origin - playerPos;
+        Vector2 toOrigin = origin - playerPos;
         // An all-zero quaternion is not a valid rotation; Rotate then applies the angle that
         // points local up from the player toward the origin.
         parentObj.transform.rotation = new Quaternion(0, 0, 0, 0);
-        parentObj.transform.Rotate(new Vector3(0, 0, Mathf.Rad2Deg * Mathf.Atan2(-test.x, test.y)));
+        parentObj.transform.Rotate(new Vector3(0, 0, Mathf.Rad2Deg * Mathf.Atan2(-toOrigin.x, toOrigin.y)));
         // A player sitting exactly on the origin gets no sideways offset rather than a division by zero.
         parentObj.transform.position = playerPos + new Vector3(stretchFactor == 0 ? 0 : pointPlacer / stretchFactor, stretchFactor / 4, 0);
     }
