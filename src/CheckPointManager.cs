@@ -62,7 +62,7 @@ public class CheckPointManager : MonoBehaviour
     {
          StartCoroutine(closeVignette());
         // Stops the body at once so it does not keep falling while the circle closes.
-        RB.velocity = new Vector3(0,0,0);
+        RB.velocity = Vector3.zero;
     }
 
    public  IEnumerator closeVignette()

@@ -124,7 +124,7 @@ public class MovingPlatform : MonoBehaviour
     IEnumerator waitTime(float timeF)
     {
         Debug.Log("PAUSE");
-        rb.velocity = new Vector2(0,0);
+        rb.velocity = Vector2.zero;
         enabled = false;
         yield return new WaitForSeconds(timeF);
         enabled = true;
