@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// Launch pad. It rotates to face its direction and replaces the player's velocity with a single
-/// impulse, but only in the Launch state.
+/// impulse, but only in the slingshot state.
 /// </summary>
 public class BraveRen_LaunchObject : MonoBehaviour
 {

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Aim cursor. It shows the bad sprite and colour only in the Launch state, when the first
+/// Aim cursor. It shows the bad sprite and colour only in the slingshot state, when the first
 /// overlapping collider that passes WallLayer is tagged HardSurface.
 /// </summary>
 public class BraveRen_MouseCursor : MonoBehaviour

@@ -63,7 +63,7 @@ public class BraveRen_MouseManager : MonoBehaviour {
         movement *= GameManager.MouseX * 1.5f;
         mousePosition += movement;
 
-        // if the game is in edit state
+        // if the game is in the platforming state
         if (stateManager.SM.state == LanmeVan_GameplayStateManager.States.PlatformingCont) {
             mouseTestSprite.enabled = true;
             // On return from the launch phase, restore the last aiming position, because launching
@@ -86,7 +86,7 @@ public class BraveRen_MouseManager : MonoBehaviour {
             mouseTestSprite.enabled = false;
             if (springJointManager.canFire) {
                 // IsReset lets only the first press of a launch phase re-centre the cursor on the
-                // player; it stays false until editing resumes.
+                // player; it stays false until platforming resumes.
                 if (Input.GetMouseButtonDown(0) && IsReset) {
                     IsReset = false;
                     SetMouseWorldPosition(player.transform.position);

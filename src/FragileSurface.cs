@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// Turns this object off when the player hits it rising faster than BreakPointSpeed while in the
-/// normal state.
+/// platforming state.
 /// </summary>
 public class FragileSurface : MonoBehaviour
 {

@@ -3,7 +3,7 @@ using UnityEngine.SceneManagement;
 
 /// <summary>
 /// Passes the next scene name to the scene loader and starts the load once the player stays in the
-/// trigger while in the normal state.
+/// trigger while in the platforming state.
 /// </summary>
 public class GameEndInformation : MonoBehaviour
 {
@@ -23,7 +23,7 @@ public class GameEndInformation : MonoBehaviour
     }
 
     /// <summary>
-    /// Using Stay instead of Enter lets the load start once the player returns to the normal state
+    /// Using Stay instead of Enter lets the load start once the player returns to the platforming state
     /// while still inside the trigger.
     /// </summary>
     private void OnTriggerStay2D(Collider2D collision)
