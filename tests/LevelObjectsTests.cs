@@ -70,7 +70,6 @@ public class LevelObjectsTests
         host.Run("release " + button);
     }
 
-    // ---- J7 ----
     [Fact]
     public void OneMusicPlayerPlaysTitleThenLevelSongThenSilenceAndRunAndEndOnRequest()
     {
@@ -100,7 +99,6 @@ public class LevelObjectsTests
         Assert.True(player.isPlaying && !player.loop);
     }
 
-    // ---- J8 ----
     [Fact]
     public void StartLoadCoversAndMutesThenLoadsThenUncoversAndUnmutes()
     {
@@ -141,7 +139,6 @@ public class LevelObjectsTests
         }
     }
 
-    // ---- J16 ----
     [Fact]
     public void HazardSqueaksStopsThePlayerClosesTheCircleAndRespawnsAtTheCheckpoint()
     {
@@ -195,7 +192,6 @@ public class LevelObjectsTests
         Assert.Equal(1, Heard(heard, "Checkpoint"));
     }
 
-    // ---- J17 ----
     [Fact]
     public void SmallCheeseCountsOneBigCheeseCountsOnTheLoaderAndBothVanish()
     {
@@ -221,7 +217,6 @@ public class LevelObjectsTests
         Assert.Equal("1/4", Text("BigCheeseCount"));
     }
 
-    // ---- J26 ----
     [Fact]
     public void LevelEndLoadsTheNextLevelAndTheEndTriggerFadesToTheEndScreen()
     {

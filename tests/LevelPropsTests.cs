@@ -42,7 +42,7 @@ public class LevelPropsTests
 
     void Jump() => Run("press Jump\nframes 1\nrelease Jump");
 
-    // ---- J18: moving platforms ----
+    // ---- moving platforms ----
     [Fact]
     public void MovingPlatformCarriesThePlayerAndThePairedObjectFollows()
     {
@@ -127,7 +127,7 @@ public class LevelPropsTests
         Assert.Equal(1, Get<Rigidbody2D>("Player").gravityScale);
     }
 
-    // ---- J19: fragile surface ----
+    // ---- fragile surface ----
     [Fact]
     public void JumpingIntoTheFragileSurfaceBreaksIt()
     {
@@ -172,7 +172,7 @@ public class LevelPropsTests
         Assert.True(Find("FragileSurface").activeSelf);
     }
 
-    // ---- J20: launch pad ----
+    // ---- launch pad ----
     [Fact]
     public void LaunchPadFacesUpAndLaunchesAPlayerWhoSlingsIntoIt()
     {
@@ -199,7 +199,7 @@ public class LevelPropsTests
         Assert.True(PlayerAt.x > 2.5f);
     }
 
-    // ---- J21: camera ----
+    // ---- camera ----
     [Fact]
     public void CameraTriggerTurnsOnTheXLockForGood()
     {
@@ -227,7 +227,7 @@ public class LevelPropsTests
         Assert.Equal(4 + moved.y * 0.5f, Find("Background").transform.position.y, 3);
     }
 
-    // ---- J22: collapse ----
+    // ---- collapse ----
     [Fact]
     public void SkipToTheCollapseTriggerStartsTheCollapse()
     {
@@ -272,7 +272,7 @@ public class LevelPropsTests
         Assert.Equal(held, light.color);
     }
 
-    // ---- J24: prompts ----
+    // ---- prompts ----
     [Fact]
     public void TutorialPromptShowsItsTextOnlyWhileSlingingAfterThePlayerPassed()
     {
@@ -304,7 +304,7 @@ public class LevelPropsTests
         Assert.True(Find("Text").activeSelf);
     }
 
-    // ---- J25: pause ----
+    // ---- pause ----
     [Fact]
     public void EscapePausesAndResumes()
     {
@@ -368,7 +368,7 @@ public class LevelPropsTests
         Assert.Equal(1, SceneManager.GetActiveScene().buildIndex);
     }
 
-    // ---- J27: anchor ----
+    // ---- anchor ----
     [Fact]
     public void AnchorMovesToTheCursorOnFire1AndEmbedsOnlyInASoftSurface()
     {

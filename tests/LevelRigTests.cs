@@ -31,7 +31,10 @@ public abstract class LevelRigFixture
     }
 }
 
-/// <summary>The level rig's jobs (J9 to J15, J21's shake, J23), driven through the host's level scene.</summary>
+/// <summary>
+/// The level rig (sounds, feet, platforming, aiming, nails, control state, slingshot, the camera
+/// shake and the HUD), driven through the host's level scene.
+/// </summary>
 public class LevelRigTests : LevelRigFixture
 {
     /// <summary>One nail into the soft left wall, one into the soft ceiling.</summary>

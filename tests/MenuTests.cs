@@ -5,7 +5,7 @@ using UnityEngine.Audio;
 using UnityEngine.SceneManagement;
 using Xunit;
 
-// The menu jobs (J1 to J6) and the AOT stubs (J28), played through the host's own scenes.
+// The menus and the AOT stubs, played through the host's own scenes.
 public class MenuTests
 {
     static InputScript Menu()
@@ -31,7 +31,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void J1_MainMenuShowsCursorSets51AndPlayGameLoadsStoryAfterTheNail()
+    public void MainMenuShowsCursorSets51AndPlayGameLoadsStoryAfterTheNail()
     {
         var host = Menu();
         Cursor.visible = false;
@@ -49,7 +49,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void J2_HowToPlayShowsOnePageAtATimeAndExitGoesBackToPageZero()
+    public void HowToPlayShowsOnePageAtATimeAndExitGoesBackToPageZero()
     {
         var host = Menu();
         host.Run("frames 1");
@@ -67,7 +67,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void J3_SettingsSliderShowsSessionSensitivityAndAjustSpeedIsCopiedEachFrame()
+    public void SettingsSliderShowsSessionSensitivityAndAjustSpeedIsCopiedEachFrame()
     {
         var host = Menu();
         host.Run("frames 1");
@@ -84,7 +84,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void J4_LevelSelectLoadsLevels7_3_4OnlyAfterPointThreeSeconds()
+    public void LevelSelectLoadsLevels7_3_4OnlyAfterPointThreeSeconds()
     {
         foreach (var (method, scene) in new[] { ("LoadLevel1", 7), ("LoadLevel2", 3), ("LoadLevel3", 4) })
         {
@@ -101,7 +101,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void J5_StoryClickShowsTheNextImage()
+    public void StoryClickShowsTheNextImage()
     {
         var host = Menu();
         EngineStandIn.LoadSceneNow(7);
@@ -112,7 +112,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void J6_ControlWarningShowsPanelFreesCursorAndCloseHidesIt()
+    public void ControlWarningShowsPanelFreesCursorAndCloseHidesIt()
     {
         var host = Menu();
         Cursor.lockState = CursorLockMode.Locked;
@@ -124,7 +124,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void J28_AotStubsAreInTheBuildWith919PublicStaticMethods()
+    public void AotStubsAreInTheBuildWith919PublicStaticMethods()
     {
         var stubs = typeof(Unity.VisualScripting.Generated.Aot.AotStubs);
         Assert.Same(typeof(PlayerMovement).Assembly, stubs.Assembly);
