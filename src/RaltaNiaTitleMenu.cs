@@ -37,12 +37,12 @@ public class RaltaNiaTitleMenu : MonoBehaviour
     public void PlayGame()
     {
         Nail.GamePlayed();
-        StartCoroutine(waiter());
+        StartCoroutine(waitThenLoadStory());
     }
     public void OpenLevelSelect()
     {
         Nail.SettingsOpened();
-        StartCoroutine(waiter6());
+        StartCoroutine(waitThenLoadLevelSelect());
 
         
     }
@@ -50,7 +50,7 @@ public class RaltaNiaTitleMenu : MonoBehaviour
     /// Loads build index 7 after the delay; the SFX plays in the same frame as the load, so it may
     /// be cut off by the scene change.
     /// </summary>
-    IEnumerator waiter()
+    IEnumerator waitThenLoadStory()
     {
         yield return new WaitForSeconds(0.4f);
         PlaySFX();
@@ -59,7 +59,7 @@ public class RaltaNiaTitleMenu : MonoBehaviour
     /// <summary>
     /// Loads build index 1, which is the same index the pause menu's Exit uses.
     /// </summary>
-    IEnumerator waiter6()
+    IEnumerator waitThenLoadLevelSelect()
     {
         yield return new WaitForSeconds(0.4f);
         PlaySFX();
@@ -69,29 +69,29 @@ public class RaltaNiaTitleMenu : MonoBehaviour
     public void OpenConfrimation()
     {
         Nail.GameExited();
-        StartCoroutine(waiter1());
+        StartCoroutine(waitThenOpenConfirmation());
     }
     public void CloseConfrimation()
     {
-        StartCoroutine(waiter4());
+        StartCoroutine(waitThenCloseConfirmation());
     }
     
 
     public void Quit()
     {
         Nail.GameExited();
-        StartCoroutine(waiter1());
+        StartCoroutine(waitThenOpenConfirmation());
     }
     public void ExitGame()
     {
         Nail.ExitGame();
-        StartCoroutine(waiter5());
+        StartCoroutine(waitThenQuit());
     }
     /// <summary>
     /// Opens the quit confirmation. Hides the listed objects, then moves Nail to the end of its
     /// sibling list so it draws above the dialog.
     /// </summary>
-    IEnumerator waiter1()
+    IEnumerator waitThenOpenConfirmation()
     {
         yield return new WaitForSeconds(0.4f);
         PlaySFX();
@@ -109,7 +109,7 @@ public class RaltaNiaTitleMenu : MonoBehaviour
     /// Closes the confirmation. The 1 second wait lets the close animation play before the menu
     /// objects come back.
     /// </summary>
-    IEnumerator waiter4()
+    IEnumerator waitThenCloseConfirmation()
     {
         Nail.CloseExitConfrim();
         yield return new WaitForSeconds(0.2f);
@@ -122,14 +122,14 @@ public class RaltaNiaTitleMenu : MonoBehaviour
         }
         // Reparents Nail under the first child with worldPositionStays false, so it keeps its
         // local layout, and puts it back at sibling index 1. This undoes the reordering done in
-        // waiter1.
+        // waitThenOpenConfirmation.
         Nail.transform.SetParent(transform.GetChild(0).transform,false);
         Nail.transform.SetSiblingIndex(1);
         quitButton.SetActive(true);
         exitConfirm.SetActive(false);
     }
 
-        IEnumerator waiter5()
+        IEnumerator waitThenQuit()
     {
         yield return new WaitForSeconds(0.4f);
         PlaySFX();
@@ -141,9 +141,9 @@ public class RaltaNiaTitleMenu : MonoBehaviour
 
     public void OpenSettings()
     {
-        StartCoroutine(waiter2());
+        StartCoroutine(waitThenOpenSettings());
     }
-    IEnumerator waiter2()
+    IEnumerator waitThenOpenSettings()
     {
         yield return new WaitForSeconds(0.4f);
         PlaySFX();
@@ -153,9 +153,9 @@ public class RaltaNiaTitleMenu : MonoBehaviour
     public void CloseSettings()
     {
         Nail.SettingsClosed();
-        StartCoroutine(waiter3());
+        StartCoroutine(waitThenCloseSettings());
     }
-    IEnumerator waiter3()
+    IEnumerator waitThenCloseSettings()
     {
         yield return new WaitForSeconds(0.4f);
         PlaySFX();
